@@ -1,0 +1,14 @@
+using System;
+using com.obvivio.his.mzbl.model.emr.dto;
+
+namespace com.obvivio.his.mzbl.model.emr.ext
+{
+    /// <summary>
+    /// Adds no members; it gives the extension layer its own type.
+    /// </summary>
+    [Serializable]
+    public class VocabularyEntryExtDTO : VocabularyEntryDTO
+    {
+       
+    }
+}
