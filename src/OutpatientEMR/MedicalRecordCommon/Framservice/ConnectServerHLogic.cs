@@ -1,4 +1,5 @@
 using com.obvivio.his.mzbl.model.common;
+using com.obvivio.his.util;
 using hessiancsharp.io;
 using System;
 using System.Collections;

@@ -1,5 +1,5 @@
-using Hessiancsharp.client;
 using com.obvivio.his.mzbl.model.common;
+using com.obvivio.his.util;
 using System.Collections;
 
 namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.framservice

@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Logs;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Framservice;
 using com.obvivio.his.mzbl.model.common;
+using com.obvivio.his.util;
 namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.framservice
 {
     /// <summary>

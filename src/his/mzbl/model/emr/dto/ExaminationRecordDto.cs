@@ -100,5 +100,23 @@ namespace com.obvivio.his.mzbl.model.emr.dto
             get { return jcbnr0; }
             set { jcbnr0 = value; }
         }
+
+        /// <summary>
+        /// 交叉质控ID（列名属性，同ExaminationRecordId）
+        /// </summary>
+        public Nullable<int> Jczkid
+        {
+            get { return jczkid; }
+            set { jczkid = value; }
+        }
+
+        /// <summary>
+        /// 质控员编号（列名属性，同QualityControlNumber）
+        /// </summary>
+        public Nullable<int> Zkybh0
+        {
+            get { return zkybh0; }
+            set { zkybh0 = value; }
+        }
     }
 }

@@ -87,5 +87,59 @@ namespace com.obvivio.his.mzbl.model.emr.dto
 			get { return sfyx00; }
 			set { sfyx00 = value; }
 		}
+
+		/// <summary>
+		/// FTP地址（列名属性，同FtpAddress）
+		/// </summary>
+		public String Ftpdz0
+		{
+			get { return ftpdz0; }
+			set { ftpdz0 = value; }
+		}
+
+		/// <summary>
+		/// FTP的端口（列名属性，同FtpPort）
+		/// </summary>
+		public Nullable<int> Ftpdkh
+		{
+			get { return ftpdkh; }
+			set { ftpdkh = value; }
+		}
+
+		/// <summary>
+		/// 自定义用户名（列名属性，同AutoLoginUser）
+		/// </summary>
+		public String Zdyhm0
+		{
+			get { return zdyhm0; }
+			set { zdyhm0 = value; }
+		}
+
+		/// <summary>
+		/// 自定义密码（列名属性，同AutoLoginPassword）
+		/// </summary>
+		public String Zdmm00
+		{
+			get { return zdmm00; }
+			set { zdmm00 = value; }
+		}
+
+		/// <summary>
+		/// 电信用户名（列名属性，同DownloadUser）
+		/// </summary>
+		public String Dxyhm0
+		{
+			get { return dxyhm0; }
+			set { dxyhm0 = value; }
+		}
+
+		/// <summary>
+		/// 电信密码（列名属性，同DownloadPassword）
+		/// </summary>
+		public String Dxmm00
+		{
+			get { return dxmm00; }
+			set { dxmm00 = value; }
+		}
 	}
 }

@@ -1948,5 +1948,14 @@ namespace com.obvivio.his.mzbl.model.emr.dto
                 this.hydjjb = value;
             }
         }
+
+        /// <summary>
+        /// 病人性别（列名属性，同PatientGender）
+        /// </summary>
+        public string Brxb00
+        {
+            get { return brxb00; }
+            set { brxb00 = value; }
+        }
     }
 }

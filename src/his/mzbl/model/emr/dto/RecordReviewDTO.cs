@@ -362,5 +362,41 @@ namespace com.obvivio.his.mzbl.model.emr.dto{
 				return this.zlqxbh;
 			}
 		}
+
+		/// <summary>
+		/// ID（列名属性，同Id）
+		/// </summary>
+		public long? Id0000
+		{
+			get { return id0000; }
+			set { id0000 = value; }
+		}
+
+		/// <summary>
+		/// 点评内容（列名属性，同Content）
+		/// </summary>
+		public string Nr0000
+		{
+			get { return nr0000; }
+			set { nr0000 = value; }
+		}
+
+		/// <summary>
+		/// 医生内容（列名属性，同DoctorContent）
+		/// </summary>
+		public string Ysnr00
+		{
+			get { return ysnr00; }
+			set { ysnr00 = value; }
+		}
+
+		/// <summary>
+		/// 操作员编号（列名属性，同OperatorCode）
+		/// </summary>
+		public int? Czybh0
+		{
+			get { return czybh0; }
+			set { czybh0 = value; }
+		}
 	}
 }

@@ -515,5 +515,32 @@ namespace com.obvivio.his.mzbl.model.emr.dto
                 dxhc00 = value;
             }
         }
+
+        /// <summary>
+        /// 元素ID（列名属性，同RecordId）
+        /// </summary>
+        public Nullable<Int32> Id0000
+        {
+            get { return id0000; }
+            set { id0000 = value; }
+        }
+
+        /// <summary>
+        /// 元素名称（列名属性，同PhysicianName）
+        /// </summary>
+        public String Ysmc00
+        {
+            get { return ysmc00; }
+            set { ysmc00 = value; }
+        }
+
+        /// <summary>
+        /// 元素类型（列名属性，同PhysicianType）
+        /// </summary>
+        public String Yslx00
+        {
+            get { return yslx00; }
+            set { yslx00 = value; }
+        }
     }
 }

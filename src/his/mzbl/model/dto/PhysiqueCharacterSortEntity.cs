@@ -1,0 +1,11 @@
+using System;
+
+namespace com.obvivio.his.mzbl.model.dto
+{
+    /// <summary>
+    /// 体征类型
+    /// </summary>
+    public class PhysiqueCharacterSortEntity
+    {
+    }
+}
