@@ -1,0 +1,76 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Windows.Forms;
+using com.obvivio.his.mzbl.model.common;
+using HisServer;
+using Newtonsoft.Json;
+using Xunit;
+
+// The library keeps its settings and caches in statics: tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MedicalRecordCommon.Tests
+{
+    /// <summary>
+    /// Test helper: hosts the back-end stand-in in-process on 127.0.0.1 with its own replies folder,
+    /// and writes Mzbl.ini beside the program (Application.StartupPath) pointing at it.
+    /// </summary>
+    public static class TestBackEnd
+    {
+        public static readonly int Port = FreePort();
+        public static readonly string Url = "http://127.0.0.1:" + Port + "/";
+        public static readonly string Replies = NewFolder("his-replies");
+        public static readonly HisBackEnd Server = StartServer();
+
+        public static int FreePort()
+        {
+            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
+
+        public static string NewFolder(string name)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), name + "-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        private static HisBackEnd StartServer()
+        {
+            File.WriteAllText(Path.Combine(Application.StartupPath, "Mzbl.ini"),
+                "[SERVER-URL]\r\n1=" + Url + "\r\nMODE=0\r\n");
+            Directory.CreateDirectory(Path.Combine(Replies, "http"));
+            HisBackEnd server = new HisBackEnd(Port, Replies);
+            server.Start();
+            return server;
+        }
+
+        /// <summary>Makes the back end answer functionId with data.</summary>
+        public static void Reply(string functionId, OutPutData data)
+        {
+            File.WriteAllText(Path.Combine(Replies, functionId + ".json"),
+                JsonConvert.SerializeObject(data, HisBackEnd.JsonSettings));
+        }
+
+        /// <summary>Makes the back end answer a plain HTTP request (HL7 query name or last path segment).</summary>
+        public static void ReplyHttp(string name, string text)
+        {
+            File.WriteAllText(Path.Combine(Replies, "http", name), text);
+        }
+
+        /// <summary>The last call the back end got for functionId, or null.</summary>
+        public static HisCall LastCall(string functionId)
+        {
+            lock (Server.Calls)
+            {
+                return Server.Calls.LastOrDefault(c => c.FunctionId == functionId);
+            }
+        }
+    }
+}
