@@ -1,10 +1,15 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using com.obvivio.his.mzbl.model.common;
+using com.obvivio.his.mzbl.model.extdto;
+using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util;
 using HisServer;
 using Newtonsoft.Json;
 using Xunit;
@@ -62,6 +67,22 @@ namespace MedicalRecordCommon.Tests
         public static void ReplyHttp(string name, string text)
         {
             File.WriteAllText(Path.Combine(Replies, "http", name), text);
+        }
+
+        /// <summary>
+        /// Makes the back end hold these system parameters (name, value, name, value, ...) and has the
+        /// library load them afresh on its next read (it caches them for the whole process).
+        /// </summary>
+        public static void SystemParameters(params string[] nameValues)
+        {
+            ArrayList list = new ArrayList();
+            for (int i = 0; i + 1 < nameValues.Length; i += 2)
+            {
+                list.Add(new SystemParameterExtDTO { Name00 = nameValues[i], Value0 = nameValues[i + 1] });
+            }
+            OutPutData data = new OutPutData { BeanMap = new Hashtable { { "SystemParameterExtDTO", list } } };
+            Reply("PT_BACK_MZBL_XTCS00_00004", data);
+            typeof(MzblSystemUtil).GetField("systemParameters", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
         }
 
         /// <summary>The last call the back end got for functionId, or null.</summary>
