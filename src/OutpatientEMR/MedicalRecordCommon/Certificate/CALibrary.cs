@@ -400,15 +400,14 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Certificate
                     byte[] certByte = new byte[1024 * 4];
                     byte[] signByte = new byte[1024];
                     byte[] encryptTimeByte = new byte[256];
-                    // The whole buffers are copied, not just the written part; Trim then removes
-                    // only whitespace and keeps trailing NUL characters.
+                    // The whole buffers are copied; each string ends at the native call's NUL.
                     Marshal.Copy(certDataPtr, certByte, 0, 1024 * 4);
                     Marshal.Copy(signDataPtr, signByte, 0, 1024);
                     Marshal.Copy(encryptTimePtr, encryptTimeByte, 0, 256);
 
-                    timeStampCertData = System.Text.Encoding.Default.GetString(certByte).Trim();
-                    timeStampSignData = System.Text.Encoding.Default.GetString(signByte).Trim();
-                    encryptTime = System.Text.Encoding.Default.GetString(encryptTimeByte).Trim();
+                    timeStampCertData = System.Text.Encoding.Default.GetString(certByte).Split('\0')[0].Trim();
+                    timeStampSignData = System.Text.Encoding.Default.GetString(signByte).Split('\0')[0].Trim();
+                    encryptTime = System.Text.Encoding.Default.GetString(encryptTimeByte).Split('\0')[0].Trim();
 
                     IsKeyOpen = true;
                     return true;
@@ -430,12 +429,12 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Certificate
         private static bool GetIPEndPoint(ref IPEndPoint ipe)
         {
             string iniFilePath = Application.StartupPath + "\\Certificate.ini";
-            // The capacities passed to GetPrivateProfileString bound what is read; the port buffer
-            // has capacity 4 while the call states size 5.
+            // The capacities passed to GetPrivateProfileString bound what is read; size 6 holds a
+            // five-digit port and the NUL.
             StringBuilder ip = new StringBuilder(20);
-            StringBuilder port = new StringBuilder(4);
+            StringBuilder port = new StringBuilder(6);
             GetPrivateProfileString("LoginServer", "IPAddress", "", ip, 20, iniFilePath);
-            GetPrivateProfileString("LoginServer", "IPPort", "", port, 5, iniFilePath);
+            GetPrivateProfileString("LoginServer", "IPPort", "", port, 6, iniFilePath);
             // A StringBuilder is never null here, so an empty or missing value shows up only as a
             // parse failure in the try below.
             if (ip == null || port == null)
@@ -466,14 +465,13 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Certificate
             byte[] send = Encoding.ASCII.GetBytes(reqest);//把字符串编码为字节
             byte[] recieve = null;
             // A request longer than 6 characters goes to the server, and the reply is read into a
-            // one-byte buffer, so at most one character comes back.
+            // 26-byte buffer.
             if (requeststr.Length > 6)
             {
-                recieve = new byte[1];
+                recieve = new byte[26];
             }
             else
             {
-                recieve = new byte[26];
                 byte[] randomBytes = new byte[4];
                 using (RandomNumberGenerator rng = RandomNumberGenerator.Create())
                 {

@@ -457,7 +457,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Certificate
                 Hashtable ht = new Hashtable();
                 ht.Add("WSID00", wsid00);
                 OutPutData outputData = GetOutPutDataFromService.GetOutPutData("OE_BACK_MZBL_DZQM_00011", ht);
-                string signedData = outputData.BeanMap["String"].ToString();
+                string signedData = Convert.ToString(outputData.BeanMap["String"]);
                 if (signedData == null || signedData == "")
                 {
                     throw new Exception("获取签名数据失败！");

@@ -1,6 +1,4 @@
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Exceptions;
-using KTSOFLib;
-using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.OfficeManage;
 using System.ComponentModel;
 
 namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Certificate
