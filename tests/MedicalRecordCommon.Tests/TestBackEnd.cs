@@ -50,6 +50,7 @@ namespace MedicalRecordCommon.Tests
         {
             File.WriteAllText(Path.Combine(Application.StartupPath, "Mzbl.ini"),
                 "[SERVER-URL]\r\n1=" + Url + "\r\nMODE=0\r\n");
+            File.WriteAllText(Path.Combine(Application.StartupPath, "LogConfig.ini"), "[config]\r\nislog=true\r\n");
             Directory.CreateDirectory(Path.Combine(Replies, "http"));
             HisBackEnd server = new HisBackEnd(Port, Replies);
             server.Start();

@@ -99,9 +99,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Logs
                     try
                     {
                         sw = new StreamWriter(_sucessfilename, true, encoding);
-                        // "hh" gives a 12-hour clock with no AM/PM, so 09:00 and 21:00 print the
-                        // same; for example "20240105 09:15:02".
-                        sw.Write(DateTime.Now.ToString("yyyyMMdd hh:mm:ss") + " ");
+                        sw.Write(DateTime.Now.ToString("yyyyMMdd HH:mm:ss") + " ");
                         // Prefixes the type name of the object given to the first GetLogger call;
                         // WriteInfo skips it.
                         if (frontclass && obj != null) sw.Write(obj.GetType().FullName + " ");
@@ -149,7 +147,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Logs
                 try
                 {
                     sw = new StreamWriter(_errorsfilename, true, encoding);
-                    sw.WriteLine(DateTime.Now.ToString("yyyyMMdd hh:mm:ss"));
+                    sw.WriteLine(DateTime.Now.ToString("yyyyMMdd HH:mm:ss"));
                     sw.WriteLine("写日志文件的时候发生了异常:" + ex.Message);
                 }
                 catch { }

@@ -182,7 +182,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Servicetransfer
                 {
                     ctrol = fieldControl[key];
 
-                    // With no data row, keyarray stays null and the lookup returns the key itself.
+                    // With no data row, keyarray stays null and the lookup returns an empty string.
                     currentvalue = getValueByFieldName(key, fields, keyarray);
 
                     if (ctrol == null)
@@ -233,8 +233,8 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Servicetransfer
 
         /// <summary>
         /// Builds a field-name to value map from the first data row. A repeated field name makes
-        /// Hashtable.Add throw ArgumentException. With no data row, each value equals its field
-        /// name. There must be at least one result set.
+        /// Hashtable.Add throw ArgumentException. With no data row, each value is an empty
+        /// string. There must be at least one result set.
         /// </summary>
         public static Hashtable setControlValueByOutputData(OutPutData outputData)
         {
@@ -275,12 +275,12 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Servicetransfer
         public static string getValueByFieldName(string fieldname, string[] fields, string[] values)
         {
 
-            // Returns the name itself for an empty name, a missing array or a length mismatch.
+            // Returns an empty string for an empty name, a missing array or a length mismatch.
             // Otherwise it returns the value at the first case-sensitive match, or an empty string
             // if nothing matches. Example: fields {a,b} and values {1,2} give "2" for "b" and ""
-            // for "c". With values null, "c" gives "c". fieldname must not be null.
+            // for "c". fieldname must not be null.
             if (fieldname.Equals("") || fields == null || values == null || fields.Length != values.Length)
-                return fieldname;
+                return "";
             string currentValue = "";
             for (int i = 0; i < fields.Length; i++)
             {
