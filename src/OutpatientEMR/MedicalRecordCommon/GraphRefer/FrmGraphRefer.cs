@@ -30,10 +30,10 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.GraphRefer
         DataSet dataSet = new DataSet();
         System.Data.Common.DataAdapter adapter = new System.Data.OracleClient.OracleDataAdapter();
         /// <summary>
-        /// The trailing backslash lets file names be appended directly. The folder must already
+        /// The trailing separator lets file names be appended directly. The folder must already
         /// exist, or WriteAllBytes throws.
         /// </summary>
-        string imageDir = Application.StartupPath + "\\Templet\\Template\\";
+        string imageDir = Path.Combine(Application.StartupPath, "Templet", "Template") + Path.DirectorySeparatorChar;
 
         /// <summary>
         /// 当前用户id
@@ -159,7 +159,11 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.GraphRefer
             node3.Nodes.Add(new TreeNode());
             this.trvSort.Nodes.Add(node3);
 
-            trvSort.ExpandAll();
+            // Only the three scopes open; their categories load collapsed.
+            foreach (TreeNode node in trvSort.Nodes)
+            {
+                node.Expand();
+            }
         }
 
         private void QuerySLTMBData(int sortId)
@@ -267,12 +271,11 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.GraphRefer
             try
             {
                 DataGridViewRow dr = dgvGraph.SelectedRows[0];
-                MedicalGraphicsTemplateEntity templateEntity = new MedicalGraphicsTemplateEntity();
-                // The row's hidden clmId cell holds the template id bound from ID0000.
-                int id = Convert.ToInt32(dr.Cells["clmId"].Value);
-                if (templateEntity.Content != null)
+                // The row is bound to the template itself, which carries the picture.
+                Ys_sltmb0ExtDTO templateEntity = (Ys_sltmb0ExtDTO)dr.DataBoundItem;
+                if (templateEntity.Tpnr00 != null)
                 {
-                    byte[] bytes = templateEntity.Content;
+                    byte[] bytes = templateEntity.Tpnr00;
                     imagePath = imageDir + System.DateTime.Now.ToString("yyyyMMddHHmmss") + ".bmp";
                     File.WriteAllBytes(imagePath, bytes);
                     this.DialogResult = DialogResult.OK;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler;
@@ -34,8 +35,9 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.NsOfficeCommon
         }
 
         /// <summary>
-        /// The tree is built before the content and ids are set; a failed cast or a non-numeric id
-        /// is only shown and logged, so the form can still open with userId or deptId at 0.
+        /// The content and ids are set before the tree is built, because expanding the root queries
+        /// with them; a failed cast or a non-numeric id is only shown and logged, so the form can
+        /// still open with userId or deptId at 0.
         /// </summary>
         public FrmSetKnowledge(object obj,string ygbh00,string bmbh00)
         {
@@ -43,10 +45,10 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.NsOfficeCommon
             {
                 InitializeComponent();
 
-                InitTreeData();
                 context = (byte[])obj;
                 userId = Convert.ToInt32(ygbh00);
                 deptId = Convert.ToInt32(bmbh00);
+                InitTreeData();
             }
             catch (Exception ex)
             {
@@ -127,9 +129,11 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.NsOfficeCommon
             }
             else
             {
-                SaveKnowledge();
-                MessageBox.Show("保存成功！");
-                this.Close();
+                if (SaveKnowledge())
+                {
+                    MessageBox.Show("保存成功！");
+                    this.Close();
+                }
             }
         }
 
@@ -160,8 +164,8 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.NsOfficeCommon
 #endregion
 
 
-        //保存知识库
-        private void SaveKnowledge()
+        //保存知识库，失败时提示并返回false
+        private bool SaveKnowledge()
         {
             try
             {
@@ -194,11 +198,13 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.NsOfficeCommon
                 // constructor they stay null.
                 knowlege.Zsnr00 = context;
                 knowledgeHandler.SaveKnowledge(knowlege);
+                return true;
             }
             catch(Exception ex)
             {
                 MessageBox.Show(ex.Message, "住院病人", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 MzblSystemUtil.LogError(ex,"");
+                return false;
             }
         }
 
@@ -355,7 +361,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.NsOfficeCommon
                     //点击知识库根节点展开类别点
                     if (e.Node.Name == "all")
                     {
-                        List<Ys_zsklb0DTO> lbs = knowledgeHandler.GetZskLbList();
+                        List<Ys_zsklb0DTO> lbs = knowledgeHandler.GetZskLbList().Cast<Ys_zsklb0DTO>().ToList();
                         foreach (var lb in lbs)
                         {
                             TreeNode node = new TreeNode();
@@ -377,7 +383,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.NsOfficeCommon
                         }
 
                         //获取机构/科室信息
-                        List<Ys_dzblbmExtDTO> dzblbmList = templateHandler.GetDzblbmList(ksbm00,e.Node.Tag.ToString());
+                        List<Ys_dzblbmExtDTO> dzblbmList = templateHandler.GetDzblbmList(ksbm00,e.Node.Tag.ToString()).Cast<Ys_dzblbmExtDTO>().ToList();
                         foreach (var dzblbm in dzblbmList)
                         {
                             TreeNode node = new TreeNode();
@@ -394,7 +400,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.NsOfficeCommon
                 {
                     // Only category nodes reach here, so Name parses as the category id; any other
                     // unprefixed name would throw FormatException and land in the catch below.
-                    List<Ys_zsk000ExtDTO> knowledgeList = knowledgeHandler.GetKnowledgeList(int.Parse(e.Node.Name),0);
+                    List<Ys_zsk000ExtDTO> knowledgeList = knowledgeHandler.GetKnowledgeList(int.Parse(e.Node.Name),0).Cast<Ys_zsk000ExtDTO>().ToList();
                     foreach (var knowledge in knowledgeList)
                     {
                         TreeNode node = new TreeNode();
@@ -422,7 +428,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.NsOfficeCommon
                                                                                  , userId
                                                                                  , bmid
                                                                                  ,zsklb0
-                                                                                 , null);
+                                                                                 , null).Cast<Ys_zskfl0DTO>().ToList();
                 foreach (Ys_zskfl0DTO category in categoryList)
                 {
                     TreeNode node = new TreeNode();
@@ -440,7 +446,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.NsOfficeCommon
                     else
                     {
                         //取知识库数据
-                        List<Ys_zsk000ExtDTO> knowledgeList = knowledgeHandler.GetKnowledgeList(System.Convert.ToInt32(category.Lbid00), 0);
+                        List<Ys_zsk000ExtDTO> knowledgeList = knowledgeHandler.GetKnowledgeList(System.Convert.ToInt32(category.Lbid00), 0).Cast<Ys_zsk000ExtDTO>().ToList();
                         foreach (var knowledge in knowledgeList)
                         {
                             TreeNode node1 = new TreeNode();

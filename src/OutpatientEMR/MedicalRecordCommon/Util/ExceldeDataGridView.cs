@@ -68,7 +68,8 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.util
             //使用双循环打印各行的内容到Excel
             foreach (DataGridViewRow gRow in dgv.Rows)
             {
-                if (!gRow.Visible) continue;
+                // The new-row placeholder at the end is no data.
+                if (!gRow.Visible || gRow.IsNewRow) continue;
                 foreach (System.Windows.Forms.DataGridViewColumn gCol in dgv.Columns)
                 {
                     if (!gCol.Visible) continue;

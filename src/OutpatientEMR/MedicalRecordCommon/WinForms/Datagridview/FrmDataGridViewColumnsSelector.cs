@@ -71,14 +71,10 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.WinForms.Datagridview {
                 selected = new string[this.lstbpickOut.Items.Count, 2];
                 for (int i = 0; i < this.lstbpickOut.Items.Count; i++)
                 {
-                    for (int j = 0; j < allItems.GetLength(0); j++)
-                    {
-                        if (allItems[j, 1] == this.lstbpickOut.Items[i].ToString())
-                        {
-                            selected[i, 0] = allItems[j, 0];
-                            selected[i, 1] = allItems[j, 1];
-                        }
-                    }
+                    // Each item carries its column's Name, so columns with the same header stay apart.
+                    KeyValuePair<string, string> item = (KeyValuePair<string, string>)this.lstbpickOut.Items[i];
+                    selected[i, 0] = item.Key;
+                    selected[i, 1] = item.Value;
                 }
                 this.DialogResult = DialogResult.OK;
             }
@@ -94,18 +90,20 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.WinForms.Datagridview {
         {
             try
             {
+                // Items are Name/HeaderText pairs; the lists show the HeaderText.
+                this.lstbpickOut.DisplayMember = this.lstbtreatChoose.DisplayMember = "Value";
                 for (int i = 0; i < alselect.GetLength(0); i++)
                 {
                     if (alselect[i, 1] != null)
                     {
-                        this.lstbpickOut.Items.Add(alselect[i, 1]);
+                        this.lstbpickOut.Items.Add(new KeyValuePair<string, string>(alselect[i, 0], alselect[i, 1]));
                     }
                 }
                 for (int i = 0; i < alNoselect.GetLength(0); i++)
                 {
                     if (alNoselect[i, 0] != null)
                     {
-                        this.lstbtreatChoose.Items.Add(alNoselect[i, 1]);
+                        this.lstbtreatChoose.Items.Add(new KeyValuePair<string, string>(alNoselect[i, 0], alNoselect[i, 1]));
                     }
                 }
             }

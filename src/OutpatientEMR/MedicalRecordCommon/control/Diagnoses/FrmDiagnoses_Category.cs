@@ -418,13 +418,11 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.control.Diagnoses
            
             //设置跨线程访问
             Control.CheckForIllegalCrossThreadCalls = false;
-            // Runs Init on a worker thread while the constructor continues, so Init may read
-            // userid before the next line sets it. Init then touches tree, grid and combo controls
-            // from that thread, which is only allowed because cross-thread checks were switched
-            // off just above.
-            this.backgroundWorker1.RunWorkerAsync();
             userid = Convert.ToInt32(ygbh00);
             deptid = Convert.ToInt32(bmbh00);
+            // Init reads the user's parameters and fills the tree, combos and grid, so it runs
+            // here on the UI thread once the ids are set.
+            Init();
         }
 
         public FrmDiagnoses_Category(bool OkContinueVisible, string ygbh00, string bmbh00)
@@ -433,9 +431,6 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.control.Diagnoses
 
             //设置跨线程访问
             Control.CheckForIllegalCrossThreadCalls = false;
-            // Same race as the other constructor: Init can run with userid still 0, before it is
-            // set below from ygbh00.
-            this.backgroundWorker1.RunWorkerAsync();
             this.OkContinueVisible = OkContinueVisible;
             if (OkContinueVisible)
             {
@@ -455,6 +450,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.control.Diagnoses
             }
             userid = Convert.ToInt32(ygbh00);
             deptid = Convert.ToInt32(bmbh00);
+            Init();
         }
 
         /// <summary>
@@ -511,8 +507,10 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.control.Diagnoses
             root.Name = "";
             root.Nodes.Add(new TreeNode());
             
-            root.Expand();
+            // Added before it is expanded, so the expansion raises AfterExpand, which loads the
+            // top-level categories.
             trvCategory.Nodes.Add(root);
+            root.Expand();
             trvCategory.SelectedNode = trvCategory.Nodes[0];
             
         }

@@ -28,9 +28,9 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.control.Diagnoses
         {
             InitializeComponent();
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
-            this.backgroundWorker1.RunWorkerAsync();
             userid = Convert.ToInt32(ygbh00);
             deptid = Convert.ToInt32(bmbh00);
+            Init();
         }
 
         /// <summary>
@@ -953,7 +953,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.control.Diagnoses
         private System.Windows.Forms.DataGridViewTextBoxColumn JBMC002;
         private System.Windows.Forms.DataGridViewTextBoxColumn JBBH002;
         private DevComponents.DotNetBar.Controls.DataGridViewX dataGridViewX1;
-        private System.Windows.Forms.BackgroundWorker backgroundWorker1;
+        private System.ComponentModel.BackgroundWorker backgroundWorker1;
         private DevComponents.Editors.ComboItem comboItem8;
         private DevComponents.DotNetBar.ControlContainerItem controlContainerItem1;
         private DevComponents.DotNetBar.Controls.CheckBoxX cbGrcy;
@@ -967,7 +967,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.control.Diagnoses
         {
             InitializeComponent();
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
-            this.backgroundWorker1.RunWorkerAsync();
+            Init();
             this.OkContinueVisible = OkContinueVisible;
             //假设显示
             if (OkContinueVisible)
