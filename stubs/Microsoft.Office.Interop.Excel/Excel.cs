@@ -165,8 +165,13 @@ namespace Microsoft.Office.Interop.Excel
                 target.Style.Font = new System.Drawing.Font(grid.Font.FontFamily, size, cell.Bold ? FontStyle.Bold : FontStyle.Regular);
                 target.Style.BackColor = cell.ColorIndex == 15 ? Color.Silver : Color.Empty;
                 target.Style.Alignment = cell.Center ? DataGridViewContentAlignment.MiddleCenter : DataGridViewContentAlignment.NotSet;
+                grid.Rows[entry.Key.Y - 1].Height = Math.Max(grid.Rows[entry.Key.Y - 1].Height, target.Style.Font.Height + 8);
             }
-            if (autoFit) grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+            grid.ClearSelection();
+            if (autoFit)
+            {
+                grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+            }
         }
     }
 
