@@ -23,8 +23,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Exceptions
             if (outPutData != null)
             {
                 this.errMsg = outPutData.Describe;
-                // A null Describe throws here before any field beyond errMsg is set.
-                if (this.errMsg.Contains("ORA"))
+                if (this.errMsg != null && this.errMsg.Contains("ORA"))
                 {
                     // Cuts from the first "ORA" to its first full-width or ASCII exclamation mark
                     // inclusive, then keeps what follows the last colon; "x ORA-1: bad!" becomes "
@@ -107,6 +106,14 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Exceptions
             set { errInfo = value; }
         }
         #endregion
+
+        /// <summary>
+        /// 服务器错误消息内容
+        /// </summary>
+        public override string Message
+        {
+            get { return errMsg ?? base.Message; }
+        }
 
         public override string ToString()
         {

@@ -68,9 +68,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Framservice
             int count = reFindOtherServer();//计数
 
             OutPutData reslutObj = null;
-            // Fixed at 3, unlike the mode-1 path that compares with urlSize; with a different
-            // urlSize this check may not match an all-failed probe.
-            if (count == 3)
+            if (count == MzblSystemUtil.urlSize)
             {
                 throw new Exception(he.Message);
             }
@@ -124,7 +122,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Framservice
         /// <summary>
         /// Failover for dispatch mode. It first retries the last working address, then the
         /// configured list, then asks the dispatcher. Each dispatched address that fails is added
-        /// to the removal list and the method recurses.
+        /// to the removal list and the method recurses, until the dispatcher has none left.
         /// </summary>
         public static OutPutData OperateWhenConnectOver_Mode1(object[] inputs, CHessianException he, ServerAddressDispatchExtDTO bean)
         {
@@ -191,8 +189,13 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Framservice
             }
             catch (Exception e1)
             {
+                // The dispatcher had no address to give: stop with the connection error.
+                if (urlStr_1 == null || urlStr_1 == "")
+                {
+                    throw new Exception(he.Message);
+                }
                 //调度剔除的服务器地址集
-                bean.RemoveAddressList = rtnBean.ResRemoveAddressList;
+                bean.RemoveAddressList = rtnBean.ResRemoveAddressList ?? new ArrayList();
                 bean.RemoveAddressList.Add(urlStr_1);
                 return OperateWhenConnectOver_Mode1(inputs, he, bean);
             }
@@ -269,9 +272,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Framservice
         /// </summary>
         private static void _findUrlWhenLogicConnectOver()
         {
-            // "Mzbl" is appended before the empty check, so this check never passes and the method
-            // only returns through the probe below.
-            String url11 = MzblSystemUtil.ini.IniReadValue("SERVER-URL", "1")+"Mzbl";
+            String url11 = MzblSystemUtil.ini.IniReadValue("SERVER-URL", "1");
             //连接超时时应该如何操作应根据系统需求设定
             if (url11 == null || url11 == "")
             {

@@ -74,19 +74,17 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.framservice
         {
             try
             {
-                // Both are cleared first, so a failed test leaves no stale caller for
-                // ServiceInstance to reuse.
+                // Both are cleared first and methodInfo stays null until the test passes, so a
+                // failed test makes ServiceInstance build the caller afresh on the next call.
                 methodInfo = null;
                 methodCaller = null;
                 CHessianProxyFactory proxyFactory = new CHessianProxyFactory();                               
                 methodCaller = new CHessianMethodCaller(proxyFactory, new Uri(url)); //定义方法调用者
 
                 //首先测试能否访问
-                methodInfo = typeof(IHessianService).GetMethod("testConnectIterface");     
-                string retstr =(string)methodCaller.DoHessianMethodCall(null, methodInfo);   
-                // Only the exact reply "1" grants access. Any other value, including null, shows a
-                // warning. In that case methodInfo is left pointing at the test method and
-                // effectiveServerAddress is not updated.
+                string retstr =(string)methodCaller.DoHessianMethodCall(null, typeof(IHessianService).GetMethod("testConnectIterface"));   
+                // Only the exact reply "1" grants access. Any other value, including null, throws
+                // like a failed connection, and effectiveServerAddress is not updated.
                 if ("1".Equals(retstr))
                 {
                     methodInfo = typeof(IHessianService).GetMethod("doHessianService");    
@@ -96,9 +94,8 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.framservice
                 }
                 else
                 {
-                    MessageBox.Show("没有获得服务器 " + url + " 的连接许可！", "警告");
                     //没有权限访问，根据具体系统来处理，clientmain或者 clientzy退出
-                    return;
+                    throw new CHessianException("没有获得服务器 " + url + " 的连接许可！");
                 }
                 
                                
@@ -137,8 +134,8 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.framservice
             catch (CHessianException e)
             {
                 // Address mode "0" and mode "1" each retry through their own failover path and
-                // return its result. In any other mode the Hessian error is swallowed, the
-                // remembered server is cleared, and null is returned.
+                // return its result. In any other mode the remembered server is cleared and the
+                // error is thrown as a ServiceException.
                 if ("0".Equals(MzblSystemUtil.GetServerAddressMode()))
                 {
                     return ConnectServerHLogic.OperateWhenConnectOver(inputs, e);
@@ -148,6 +145,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.framservice
                     return ConnectServerHLogic.OperateWhenConnectOver_Mode1(inputs, e, null);
                 }else{
                     effectiveServerAddress = null;
+                    throw new ServiceException(e);
                 }
             }
             return outPutData;

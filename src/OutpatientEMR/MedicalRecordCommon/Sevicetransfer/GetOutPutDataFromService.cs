@@ -59,7 +59,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Sevicetransfer
             {
                 LogHelper.Error("访问服务器出错,ErrMsg："
                         + se.ErrMsg + "ErrInfo："
-                        + se.ErrInfo + "ErrInfo：" + se.Message);
+                        + se.ErrInfo + "Message：" + se.Message);
                 // Plain throw keeps the original stack trace; the caller sees the same exception
                 // after it is logged.
                 throw;
@@ -178,7 +178,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Sevicetransfer
             {
                 LogHelper.Error("访问服务器出错,ErrMsg："
                         + se.ErrMsg + "ErrInfo："
-                        + se.ErrInfo + "ErrInfo：" + se.Message);
+                        + se.ErrInfo + "Message：" + se.Message);
                 throw;
             }
             catch (Exception e)
@@ -232,7 +232,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Sevicetransfer
             {
                 LogHelper.Error("访问服务器出错,ErrMsg："
                         + se.ErrMsg + "ErrInfo："
-                        + se.ErrInfo + "ErrInfo：" + se.Message);
+                        + se.ErrInfo + "Message：" + se.Message);
                 throw;
             }
             catch (Exception e)

@@ -213,8 +213,6 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util{
                 proceduer.Index = i + 1;
                 if (parameter.Direction == ParameterDirection.Input)
                 {
-                    // Only input parameters send a value; for InputOutput parameters no InContent
-                    // is set here.
                     proceduer.InContent = parameter.Value;
                     proceduer.BindType = "in";
                 }
@@ -227,6 +225,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util{
                     else if (parameter.Direction == ParameterDirection.InputOutput)
                     {
                         proceduer.BindType = "in out";
+                        proceduer.InContent = parameter.Value;
                     }
                     // OutType codes: 12 for strings, 8 for double and 4 for integer types. Any
                     // other DbType leaves OutType at its default.
