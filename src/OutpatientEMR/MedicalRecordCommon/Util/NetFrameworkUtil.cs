@@ -241,13 +241,10 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util
 
             //Microsoft Visual C++ 2013 x86 Additional Runtime - 12.0.40660
 
-            string selectItem = "Microsoft Visual C++";
+            string selectItem = "Microsoft Visual C++ 2013";
 
             //通过程序列表判断
             bool result = NetFrameworkUtil.IsInstalledFromRegistry(selectItem);
-            // The registry check passes for any uninstall entry whose display name contains
-            // "Microsoft Visual C++", whatever its version. The MSI checks below run only when no
-            // such entry exists.
             if (result)
             {
                 return true;

@@ -186,9 +186,6 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util
                 _min *= 10;
                 _max *= 10;
             }
-            // After the decrement _max is 999. Random.Next excludes its upper bound, so a 3-digit
-            // call yields 100 to 998.
-            _max--;
             nNumber = ro.Next(_min, _max);
             _strNumber = Convert.ToString(nNumber);
             if (addDate)
@@ -282,9 +279,9 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util
         public static string GetPYChar(string c)
         {
             byte[] array = new byte[2];
-            // Uses the system default code page. A character that encodes to one byte is returned
+            // Uses the GBK code page. A character that encodes to one byte is returned
             // unchanged.
-            array = System.Text.Encoding.Default.GetBytes(c);
+            array = System.Text.Encoding.GetEncoding(936).GetBytes(c);
             if (array.Length < 2)
             {
                 return c;
@@ -531,12 +528,12 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util
         /// <returns></returns>
         public static int GetTextLength(string Text)
         {
-            // Counts two for every character that takes more than one byte in the default code
+            // Counts two for every character that takes more than one byte in the GBK code
             // page, e.g. "ab中" gives 4.
             int TextLength = 0;
             for (int i = 0; i < Text.Length; i++)
             {
-                byte[] charcode = Encoding.Default.GetBytes(Text.Substring(i, 1));
+                byte[] charcode = Encoding.GetEncoding(936).GetBytes(Text.Substring(i, 1));
                 if (charcode.Length > 1)
                     TextLength = TextLength + 2;
                 else
