@@ -955,6 +955,7 @@ RCP|I";
 
                 string[] strPID = new string[] { };
                 List<string> rdts = new List<string>();
+                string queryId = brid00;
 
                 foreach (string item in messageArray)
                 {
@@ -975,7 +976,8 @@ RCP|I";
                 {
                     // Substring(1) throws when brid00 is empty. The catch below then shows the
                     // message and returns the list collected so far.
-                    examineReportMessage = GetExamineReportMsg(brid00.Substring(1));
+                    queryId = brid00.Substring(1);
+                    examineReportMessage = GetExamineReportMsg(queryId);
                     if (examineReportMessage.Contains("MSA|AE|")) //如果找不到病人
                         return list;
 
@@ -1001,9 +1003,8 @@ RCP|I";
                     // name at index 0, is sent as the examination key for the detail query.
                     string jclsh = strRDT[3];
 
-                    // The detail query uses the full brid00 even when the report list came from
-                    // the shortened id on the second pass.
-                    string examineReportDetailMessage = GetExamineReportDetailMsg(brid00, jclsh);
+                    // The detail query uses the id that found the report list.
+                    string examineReportDetailMessage = GetExamineReportDetailMsg(queryId, jclsh);
 
                     string[] strORC = new string[] { };
                     string[] strZOR = new string[] { };

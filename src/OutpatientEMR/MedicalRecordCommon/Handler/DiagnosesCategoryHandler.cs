@@ -230,8 +230,8 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler
                     odbcServiceID = "WBSM00";
                     break;
                 case 4:
-                    // This marker is never used as a column; only the way == 4 branches below rely
-                    // on it, yet it still reaches the order by clause.
+                    // This marker is never used as a column; the way == 4 branches below search
+                    // both columns and sort by the code instead.
                     odbcServiceID = "PYSM00&JBBH00";
                     break;
                 default:
@@ -313,7 +313,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler
             }
             // Only rows with lbbz00 '0' are returned, in every mode.
             sql += " and lbbz00='0' "; 
-            sql += " order by " + ss + " a." + odbcServiceID;
+            sql += " order by " + ss + " a." + (way == 4 ? jbbh00Name : odbcServiceID);
             return SqliteQueryMgr.getInstance().queryDataService(sql, Convert.ToInt32(count));
         }
     }

@@ -125,13 +125,13 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler
                 // in the local cache; a new text here would match nothing.
                 string sql = "select ID0000 from YS_BLDP00 where WSID00=" + element.Wsid00 + " and YSNR00='" + (element.Ysnrold ?? "").Replace("'", "''") + "'";
                 DataTable checkComment = SqliteQueryMgr.getInstance().queryDataService(sql, 0);
-                // When no cached row matches, no service call is made and the method still returns
-                // 0.
+                // When no cached row matches, no service call is made and the method returns 0.
                 if (checkComment.Rows.Count > 0)
                 {
                     // The cached row id is set on the bean so service 00010 updates that entry;
                     // InsertComment sends a bean to the same service and reads back "id".
                     element.Id0000 = Convert.ToInt32(checkComment.Rows[0][0]);
+                    id = element.Id0000;
 
                     Hashtable request = new Hashtable();
                     String key = typeof(Ys_bldp00ExtDTO).Name;
@@ -145,7 +145,6 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler
             {
                 throw e;
             }
-            // id is never assigned after the start, so this always returns 0, whatever happened.
             return id;
         }
         #endregion
@@ -168,14 +167,16 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler
                 Hashtable request = new Hashtable();
                 String key = typeof(Ys_dpfkd0ExtDTO).Name;
                 request.Add(key, bean);
-                GetOutPutDataFromService.GetOutPutData("OE_BACK_MZBL_ZLKZ_00012", request);
+                OutPutData outputData = GetOutPutDataFromService.GetOutPutData("OE_BACK_MZBL_ZLKZ_00012", request);
+                if (outputData != null)
+                {
+                    id = Convert.ToInt32(outputData.BeanMap["id"]);
+                }
                 // Quality-control type "2" also records a cross-check link row through service
                 // 00013, keyed by registration, reviewer number and crossQCId.
                 if (qcType == "2")
                 {
                     Ys_jczkblExtDTO jczkbl = new Ys_jczkblExtDTO();
-                    // id is still 0 here; the service reply from 00012 is not read, so the link
-                    // and attachment rows get 0 as the feedback form id.
                     jczkbl.Fkdid0 = id;
                     jczkbl.Ghid00 = ghid00;
                     // ygbh00 has to be a numeric string; otherwise Convert.ToInt32 throws a
@@ -205,7 +206,6 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler
             {
                 throw e;
             }
-            // Because no id is taken from the service, this always returns 0.
             return id;
         }
         /// <summary>
@@ -378,10 +378,8 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler
                     attachmentBean.Ghh000 = ghid00.ToString();
                     Hashtable attachRequest = new Hashtable();
                     String key3 = typeof(Ys_dpkfd0ExtDTO).Name;
-                    // The attachment bean goes into the same request that was already sent to
-                    // 00012, so 00008 receives both entries; attachRequest is never sent.
-                    request.Add(key3, attachmentBean);
-                    GetOutPutDataFromService.GetOutPutData("OE_BACK_MZBL_ZLKZ_00008", request);
+                    attachRequest.Add(key3, attachmentBean);
+                    GetOutPutDataFromService.GetOutPutData("OE_BACK_MZBL_ZLKZ_00008", attachRequest);
                 }
             }
             catch (Exception e)
@@ -532,7 +530,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler
             bean.Dyysbh = Convert.ToInt32(ygbh00);
             // The printing doctor's name is looked up from the staff table; if nothing is found,
             // Dyysxm is left unset and only the number is saved.
-            ArrayList doctorList = CommonHandler.getComboxList("ZWXM00", "YGBH00", " BM_YGBM00", " where YGBH00 = " + Convert.ToInt32(ygbh00));
+            ArrayList doctorList = CommonHandler.getComboxList("ZWXM00", "YGBH00", " BM_YGBM00", " where YGBH00 = " + Convert.ToInt32(ygbh00), null, null, -1);
             if (doctorList != null && doctorList.Count > 0)
             {
                 NameValueEntity nameValue = doctorList[0] as NameValueEntity;

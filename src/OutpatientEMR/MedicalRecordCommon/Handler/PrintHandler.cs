@@ -124,7 +124,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler
                 // The names "A", "B" and "C" must match the data source names used inside the .frx
                 // template.
                 report = new Report();
-                report.Load(Application.StartupPath + ".\\FrxReport\\MRFeedbackDoc.frx");
+                report.Load(Application.StartupPath + "\\FrxReport\\MRFeedbackDoc.frx");
                 report.RegisterData(baseDataTable, "A");
                 report.RegisterData(mainDataTable, "B");
                 report.RegisterData(subDataTable, "C");
@@ -170,7 +170,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler
                 report = new Report();
                 // The MRFeedback.frx template must declare the columns DeptName, Content,
                 // Content2, sendTime and correct with this exact casing.
-                report.Load(Application.StartupPath + ".\\FrxReport\\MRFeedback.frx");
+                report.Load(Application.StartupPath + "\\FrxReport\\MRFeedback.frx");
                 report.RegisterData(mainDataTable, "A");
                 report.Show();
             }

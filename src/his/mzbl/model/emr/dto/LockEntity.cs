@@ -63,5 +63,26 @@ namespace com.obvivio.his.mzbl.model.emr.dto
             set { this.sdsj00 = value; }
         }
 
+        // The record DTOs' names of the same fields, so OtherTool.SetProperties copies them by name.
+        /// <summary>
+        /// 锁定状态
+        /// </summary>
+        public string Sdzt00 { get { return sdzt00; } set { sdzt00 = value; } }
+        /// <summary>
+        /// 锁定人编号
+        /// </summary>
+        public int Sdr000 { get { return sdr000; } set { sdr000 = value; } }
+        /// <summary>
+        /// 锁定人姓名
+        /// </summary>
+        public string Sdrxm0 { get { return sdrxm0; } set { sdrxm0 = value; } }
+        /// <summary>
+        /// 锁定日期
+        /// </summary>
+        public string Sdrq00 { get { return sdrq00; } set { sdrq00 = value; } }
+        /// <summary>
+        /// 锁定时间
+        /// </summary>
+        public string Sdsj00 { get { return sdsj00; } set { sdsj00 = value; } }
     }
 }
