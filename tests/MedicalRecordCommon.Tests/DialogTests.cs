@@ -473,6 +473,26 @@ namespace MedicalRecordCommon.Tests
         }
 
         [Fact]
+        public void BrowserCheckNeedsTheBrowserFolderBesideTheProgramAndTheVcRuntime()
+        {
+            string folder = Path.Combine(Application.StartupPath, "Jallalia.Browser");
+            string products = Path.Combine(TestBackEnd.NewFolder("msi"), "products.txt");
+            File.WriteAllText(products, "{F8CFEB22-A2E7-3971-9EDA-4B11EDEFC185}\n");
+            Environment.SetEnvironmentVariable("MSI_PRODUCTS_FILE", products);
+            try
+            {
+                Assert.False(NbBlowerUtil.CheckVc());
+                Directory.CreateDirectory(folder);
+                Assert.True(NbBlowerUtil.CheckVc());
+            }
+            finally
+            {
+                Directory.Delete(folder);
+                Environment.SetEnvironmentVariable("MSI_PRODUCTS_FILE", null);
+            }
+        }
+
+        [Fact]
         public void ExcelExportShowsTitleHeadersAndCells()
         {
             DataGridView dgv = new DataGridView();
