@@ -1,7 +1,6 @@
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Exceptions;
 using System;
 using System.Net;
-using obvivio.commonutils;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util;
 using System.IO;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Sevicetransfer;
