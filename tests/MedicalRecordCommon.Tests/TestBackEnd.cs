@@ -1,10 +1,15 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using com.obvivio.his.mzbl.model.common;
+using com.obvivio.his.mzbl.model.extdto;
+using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util;
 using HisServer;
 using Newtonsoft.Json;
 using Xunit;
@@ -45,6 +50,7 @@ namespace MedicalRecordCommon.Tests
         {
             File.WriteAllText(Path.Combine(Application.StartupPath, "Mzbl.ini"),
                 "[SERVER-URL]\r\n1=" + Url + "\r\nMODE=0\r\n");
+            File.WriteAllText(Path.Combine(Application.StartupPath, "LogConfig.ini"), "[config]\r\nislog=true\r\n");
             Directory.CreateDirectory(Path.Combine(Replies, "http"));
             HisBackEnd server = new HisBackEnd(Port, Replies);
             server.Start();
@@ -62,6 +68,22 @@ namespace MedicalRecordCommon.Tests
         public static void ReplyHttp(string name, string text)
         {
             File.WriteAllText(Path.Combine(Replies, "http", name), text);
+        }
+
+        /// <summary>
+        /// Makes the back end hold these system parameters (name, value, name, value, ...) and has the
+        /// library load them afresh on its next read (it caches them for the whole process).
+        /// </summary>
+        public static void SystemParameters(params string[] nameValues)
+        {
+            ArrayList list = new ArrayList();
+            for (int i = 0; i + 1 < nameValues.Length; i += 2)
+            {
+                list.Add(new SystemParameterExtDTO { Name00 = nameValues[i], Value0 = nameValues[i + 1] });
+            }
+            OutPutData data = new OutPutData { BeanMap = new Hashtable { { "SystemParameterExtDTO", list } } };
+            Reply("PT_BACK_MZBL_XTCS00_00004", data);
+            typeof(MzblSystemUtil).GetField("systemParameters", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
         }
 
         /// <summary>The last call the back end got for functionId, or null.</summary>
