@@ -174,7 +174,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Ftp
             if (MzblSystemUtil.GetSystemParameter("XT_INSTANCENAME", "N") != "N")
                 sid = MzblSystemUtil.GetSystemParameter("XT_INSTANCENAME", "N");
             string ftpFilePath = "ftp://" + this.ftpServerIP + ":" + this.ftpPort + "/sqlite/"+sid+"/" + sqlitename;
-            string newFileName =MzblSystemUtil.sqlitepath+ "/" + MzblSystemUtil.sqliteTemp;
+            string newFileName =MzblSystemUtil.sqlitepath + MzblSystemUtil.sqliteTemp;
             Boolean flag = FtpDownload(ftpFilePath, newFileName);
             if (flag)
             {

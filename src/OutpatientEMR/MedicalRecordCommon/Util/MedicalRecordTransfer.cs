@@ -75,7 +75,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util
                                 string msg = "该病历在最后一次时间“" + MzblSystemUtil.Format_Date(entity.Czrq00) + " " + entity.Czsj00 + "”保存未成功，是否重新加载该未保存成功的病历?";
                                 if (MessageBox.Show(msg, "询问", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
                                 {
-                                    localPath = Application.StartupPath + "/Templet/Writ/" + entity.LocalFileName;
+                                    localPath = Path.Combine(Application.StartupPath + "/Templet/Writ/", entity.LocalFileName);
                                     return localPath;
                                 }
                             }
@@ -210,7 +210,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util
 
                 //保存之前续将文件存入本地仓库，如果保存失败，就可以再次读取该文件
                 SaveErrorFileInfoEntity fileInfo = new SaveErrorFileInfoEntity();//文件保存到本地文件管理库类
-                fileInfo.LocalFileName = file.Name;
+                fileInfo.LocalFileName = file.FullName;
                 fileInfo.Zyid00 = ghh000;
                 fileInfo.Wsid00 = WritEntity.Wsid00.ToString() ;
                 fileInfo.Ysbh00 = ygbh00;
