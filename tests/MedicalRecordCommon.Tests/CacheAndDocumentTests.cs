@@ -320,5 +320,6 @@ namespace MedicalRecordCommon.Tests
                 Assert.False(File.Exists(local));
             }
         }
+
     }
 }

@@ -440,8 +440,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler
         /// <param name="blxm00">书写项目编码</param>
         public bool GetExistMedicalRecordByInpatient(long brid00, String blxm00)
         {
-            // Returns true when the count query yields at least one row, and false only when it
-            // yields none.
+            // Returns true when the count query counts at least one record.
             string file = "";
             DataSet ds = null;
             try
@@ -453,11 +452,9 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler
                 // used as a prefix match, so "01" matches every code starting with "01".
                 string SyCond = " where a.blxmbh = b.BLXZ00 and B.DYXS00='0' and brid00= " + brid00 + " and WSZT00<>'3' and  SFHBWS='0' and blxz00 like '" + EscapeSqlLiteral(blxm00) + "%'";
 
-                // The count(*) query returns a row even when the count is zero, so a non-empty
-                // list may not mean a record exists.
                 ArrayList cbxControlBaseAl = CommonHandler.getComboxList(SyCnt, SyCols, SyTabs, SyCond, null, null, -1);
 
-                if (cbxControlBaseAl != null && cbxControlBaseAl.Count > 0)
+                if (cbxControlBaseAl != null && cbxControlBaseAl.Count > 0 && ((NameValueEntity)cbxControlBaseAl[0]).Name != "0")
                 {
 
                     return true;

@@ -63,5 +63,50 @@ namespace com.obvivio.his.mzbl.model.emr.dto
             set { this.sdsj00 = value; }
         }
 
+        /// <summary>
+        /// 锁定状态（列名属性，同LockStatus）
+        /// </summary>
+        public string Sdzt00
+        {
+            get { return sdzt00; }
+            set { this.sdzt00 = value; }
+        }
+
+        /// <summary>
+        /// 锁定人（列名属性，同LockerId）
+        /// </summary>
+        public int Sdr000
+        {
+            get { return sdr000; }
+            set { this.sdr000 = value; }
+        }
+
+        /// <summary>
+        /// 锁定人姓名（列名属性，同LockerName）
+        /// </summary>
+        public string Sdrxm0
+        {
+            get { return sdrxm0; }
+            set { this.sdrxm0 = value; }
+        }
+
+        /// <summary>
+        /// 锁定日期（列名属性，同LockDate）
+        /// </summary>
+        public string Sdrq00
+        {
+            get { return sdrq00; }
+            set { this.sdrq00 = value; }
+        }
+
+        /// <summary>
+        /// 锁定时间（列名属性，同LockTime）
+        /// </summary>
+        public string Sdsj00
+        {
+            get { return sdsj00; }
+            set { this.sdsj00 = value; }
+        }
+
     }
 }
