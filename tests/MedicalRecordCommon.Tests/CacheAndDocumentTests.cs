@@ -240,6 +240,7 @@ namespace MedicalRecordCommon.Tests
             byte[] content = Encoding.UTF8.GetBytes("门诊病历 " + Guid.NewGuid());
             TestBackEnd.Reply("PT_BACK_COMMON_QUERY_MZBL", Rows(new[] { "YYID00" }, new[] { "4401" }));
             using (TestFtp.Use(TestFtp.Port))
+            try
             {
                 new MedicalRecordTransfer().CreateFtpRootDir();
                 Assert.True(Directory.Exists(TestFtp.ServerPath(TestFtp.Sid)));
@@ -270,7 +271,10 @@ namespace MedicalRecordCommon.Tests
                 Assert.EndsWith(".odt", fetched);
                 Assert.Equal(content, File.ReadAllBytes(fetched));
             }
-            TestBackEnd.SystemParameters();
+            finally
+            {
+                TestBackEnd.SystemParameters();
+            }
         }
 
         [Fact]
@@ -320,6 +324,5 @@ namespace MedicalRecordCommon.Tests
                 Assert.False(File.Exists(local));
             }
         }
-
     }
 }

@@ -86,7 +86,7 @@ namespace MedicalRecordCommon.Tests
             TestBackEnd.Reply("OE_BACK_MZBL_BINGLILURU_00004", new OutPutData { BeanMap = new Hashtable { { "FtpSettingDTO", Sid } } });
             EmrFtpExtDto emr = new EmrFtpExtDto { Ftpdz0 = "127.0.0.1", Ftpdkh = port, Zdyhm0 = Reader, Zdmm00 = ReaderPassword, Dxyhm0 = Writer, Dxmm00 = WriterPassword };
             TestBackEnd.Reply(FunctionConstant.FUNCTION_HS_BACK_EMR_EMRFTP_QUERY, new OutPutData { BeanMap = new Hashtable { { "EmrFtpExtDto", emr } } });
-            new Settings(null, "", null, null).Restore();
+            new Settings(null, "", null, null).Restore(); // not loaded yet
             return saved;
         }
 
