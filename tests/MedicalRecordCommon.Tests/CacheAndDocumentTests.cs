@@ -8,10 +8,12 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using com.obvivio.his.mzbl.model.common;
+using com.obvivio.his.mzbl.model.emr.dto;
 using com.obvivio.his.mzbl.model.emr.ext;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Constants;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Exceptions;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Ftp;
+using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.sqlite;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util;
 using HisServer;
@@ -322,6 +324,44 @@ namespace MedicalRecordCommon.Tests
                 Assert.False(new MZ_FTPClient().FtpDownload(TestFtp.Url("mz/none.odt"), local));
                 Assert.Equal("门诊电子病历", title);
                 Assert.False(File.Exists(local));
+            }
+        }
+
+        [Fact]
+        public void WritHandlerReadsSavesDeletesAndLocksDocumentsAndFetchesVisitData()
+        {
+            Ys_mzblwsExtDTO row = new Ys_mzblwsExtDTO { Wsid00 = 81, Ghid00 = 9, Bcwjmc = "1001_81_20240105093000.odt", Sdzt00 = "1", Sdip00 = "10.0.0.5", Sdr000 = 1001, Sdrxm0 = "张医生", Sdrq00 = "20240105", Sdsj00 = "09:30:00" };
+            TestBackEnd.Reply("OE_BACK_MZBL_BINGLILURU_00001", new OutPutData { BeanMap = new Hashtable { { "Ys_mzblwsExtDTO", new ArrayList { row } } } });
+            TestBackEnd.Reply("OE_BACK_MZBL_BINGLILURU_00002", new OutPutData { BeanMap = new Hashtable { { "Ys_mzblwsExtDTO", new Ys_mzblwsExtDTO { Wsid00 = 82 } } } });
+            TestBackEnd.Reply("OE_BACK_MZBL_MZCF_GETCFXXSTR", new OutPutData { BeanMap = new Hashtable { { "RESOBJECT", new Hashtable { { "CFXX", "阿莫西林" } } } } });
+            using (TestFtp.Use(TestFtp.Port))
+            {
+                MedicalRecordWritHandler handler = new MedicalRecordWritHandler();
+
+                Assert.Equal(row.Bcwjmc, handler.GetMedicalRecordWritById(81).Bcwjmc);
+                Assert.Equal(81L, ((Ys_mzblwsExtDTO)TestBackEnd.LastCall("OE_BACK_MZBL_BINGLILURU_00001").Params["Ys_mzblwsExtDTO"]).Wsid00);
+                LockEntity state = handler.GetTemplateLockState(81);
+                Assert.Equal(new object[] { "1", "10.0.0.5", 1001, "张医生", "20240105", "09:30:00" }, new object[] { state.LockStatus, state.Sdip00, state.LockerId, state.LockerName, state.LockDate, state.LockTime });
+
+                Assert.Equal(82L, handler.SaveMedicalRecordWrit(new Ys_mzblwsExtDTO { Ghid00 = 9 }).Wsid00);
+                handler.lockTemplate(81, "10.0.0.5", 1001, "张医生", 9, "G001", "李四");
+                Ys_mzblwsExtDTO sent = (Ys_mzblwsExtDTO)TestBackEnd.LastCall("OE_BACK_MZBL_BINGLILURU_00002").Params["Ys_mzblwsExtDTO"];
+                Assert.Equal(new object[] { "1", 81L, "10.0.0.5", 1001, "张医生", DateTime.Now.ToString("yyyyMMdd"), "G001" }, new object[] { sent.Sdzt00, sent.Wsid00, sent.Sdip00, sent.Sdr000, sent.Sdrxm0, sent.Sdrq00, sent.Ghh000 });
+                handler.UnlockTemplate(81, 9, "G001", "李四");
+                Assert.Equal("0", ((Ys_mzblwsExtDTO)TestBackEnd.LastCall("OE_BACK_MZBL_BINGLILURU_00002").Params["Ys_mzblwsExtDTO"]).Sdzt00);
+                handler.DeleteMedicalRecordWrit(81, row.Bcwjmc, 9);
+                sent = (Ys_mzblwsExtDTO)TestBackEnd.LastCall("OE_BACK_MZBL_BINGLILURU_00010").Params["Ys_mzblwsExtDTO"];
+                Assert.Equal(new object[] { 81L, 9L, row.Bcwjmc }, new object[] { sent.Wsid00, sent.Ghid00, sent.Bcwjmc });
+
+                foreach (string count in new[] { "0", "2" })
+                {
+                    TestBackEnd.Reply("PT_BACK_MZBL_COMMON_00001", new OutPutData { BeanMap = new Hashtable { { "ComboxEntityExtDTO", new ArrayList { new ComboxEntityExtDTO { Displayname = count, Cmbvalue = count } } } } });
+                    Assert.Equal(count != "0", handler.GetExistMedicalRecordByInpatient(5, "01"));
+                }
+                Assert.Contains("brid00= 5", ((ComboxEntityExtDTO)TestBackEnd.LastCall("PT_BACK_MZBL_COMMON_00001").Params["ComboxEntityExtDTO"]).WhereCondition);
+
+                Assert.Equal("阿莫西林", handler.GetCfxxStr("G001", 5, "20240105")["CFXX"]);
+                Assert.Equal(new object[] { "G001", 5L, "20240105" }, new[] { "P_GHH000", "P_BRID00", "P_CXSJ00" }.Select(k => TestBackEnd.LastCall("OE_BACK_MZBL_MZCF_GETCFXXSTR").Params[k]).ToArray());
             }
         }
     }
