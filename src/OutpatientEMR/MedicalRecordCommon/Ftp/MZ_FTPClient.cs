@@ -1,7 +1,6 @@
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Exceptions;
 using System;
 using System.Net;
-using obvivio.commonutils;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util;
 using System.IO;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Sevicetransfer;
@@ -175,7 +174,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Ftp
             if (MzblSystemUtil.GetSystemParameter("XT_INSTANCENAME", "N") != "N")
                 sid = MzblSystemUtil.GetSystemParameter("XT_INSTANCENAME", "N");
             string ftpFilePath = "ftp://" + this.ftpServerIP + ":" + this.ftpPort + "/sqlite/"+sid+"/" + sqlitename;
-            string newFileName =MzblSystemUtil.sqlitepath+ "/" + MzblSystemUtil.sqliteTemp;
+            string newFileName =MzblSystemUtil.sqlitepath + MzblSystemUtil.sqliteTemp;
             Boolean flag = FtpDownload(ftpFilePath, newFileName);
             if (flag)
             {
