@@ -15,8 +15,11 @@ using com.obvivio.his.mzbl.model.emr.dto;
 using com.obvivio.his.mzbl.model.emr.ext;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Certificate;
+using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler;
+using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.WinForms;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.ktjk;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace MedicalRecordCommon.Tests
@@ -53,6 +56,8 @@ namespace MedicalRecordCommon.Tests
         private sealed class Dialogs : IDisposable
         {
             public readonly List<string> Shown = new List<string>();
+            /// <summary>Called for dialogs other than the PIN dialog; returning true leaves the dialog open.</summary>
+            public Func<Form, bool> Keep = form => false;
             private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             private readonly Queue<string> pins;
 
@@ -70,7 +75,7 @@ namespace MedicalRecordCommon.Tests
                         input.Controls.Find("txtPassword", true)[0].Text = this.pins.Dequeue();
                         ((Button)input.Controls.Find("btnOK", true)[0]).PerformClick();
                     }
-                    else
+                    else if (!Keep(form))
                     {
                         Shown.Add(MessageText(form));
                         form.Close();
@@ -283,6 +288,85 @@ namespace MedicalRecordCommon.Tests
                 File.Delete(keyFile);
                 KtHandler.open = "";
                 KtHandler.passWD = "";
+            }
+        }
+
+        private static List<HisServer.HisHttpRequest> Requests(string name)
+        {
+            lock (TestBackEnd.Server.HttpRequests)
+            {
+                return TestBackEnd.Server.HttpRequests.Where(r => r.Path.EndsWith("/" + name)).ToList();
+            }
+        }
+
+        private static JObject Sent(string name)
+        {
+            return JObject.Parse(Requests(name).Last().Body);
+        }
+
+        [Fact]
+        public void CloudSigningFindsTheDoctorUploadsTheDigestShowsTheQrCodeAndWaitsForTheSignature()
+        {
+            try
+            {
+                TestBackEnd.SystemParameters("YS_YWQRWGDZ", TestBackEnd.Url.TrimEnd('/'), "YS_YWQRWGCSBS", "EMR-CLIENT",
+                    "YS_YWQRWGCSMY", "SECRET", "YS_CXQMSJSJ", "100", "YS_SZZSMZ", "R");
+                YwqrwgHandler ywq = new YwqrwgHandler();
+                TestBackEnd.ReplyHttp("synDoctorSearch.json", new JObject {
+                    { "status", "0" }, { "data", new JObject { { "openId", "OPEN-1" }, { "process", "0" }, { "phoneNum", "13800000000" },
+                    { "employeeNumber", "1001" }, { "note", "{\"certNo\":\"C-1\"}" }, { "time", "" }, { "stamp", "" }, { "stampStatus", "1" },
+                    { "department", "内科" }, { "userName", "张医生" }, { "userAge", "40" }, { "title", "主任医师" }, { "userIdcardNum", "350100198001010011" } } } }.ToString());
+                OutPutData doctor = ywq.Ysxxtbcx("13800000000", "350100198001010011");
+                Assert.Equal(new object[] { "OPEN-1", "审核通过", "C-1", "张医生" },
+                    new[] { doctor.BeanMap["openId"], doctor.BeanMap["processMsg"], doctor.BeanMap["certNo"], doctor.BeanMap["userName"] });
+                Assert.Equal("EMR-CLIENT", (string)Sent("synDoctorSearch")["head"]["clientId"]);
+                Assert.Equal("13800000000", (string)Sent("synDoctorSearch")["body"]["phone"]);
+
+                byte[] seal = { 7, 8, 9 };
+                MemoryStream qr = new MemoryStream();
+                new System.Drawing.Bitmap(8, 8).Save(qr, System.Drawing.Imaging.ImageFormat.Png);
+                TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00007", Out("Bm_szzsxxExtDTO", new ArrayList { new Bm_szzsxxExtDTO { Ygbh00 = 1001, Openid = "OPEN-1" } }));
+                TestBackEnd.Reply("OE_BACK_MZBL_READCARD_00002", Out("PatientInfoExtDTO", new ArrayList {
+                    new PatientInfoExtDTO { Brxm00 = "李四", Brnl00 = "35岁", Brxb00 = "1", Brzjbh = "350100199001010022" } }));
+                TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00017", Out("ActionExtDTO", new ArrayList { new ActionExtDTO { YGBH00 = "1001", IMG000 = seal } }));
+                TestBackEnd.ReplyHttp("getResult.json", "{\"status\":\"0\",\"data\":{\"grantStep\":\"2\"}}");
+                TestBackEnd.ReplyHttp("getSignDigest.json", "{\"status\":\"0\",\"data\":{\"hashValue\":\"HASH-1\",\"hashType\":\"SM3\"}}");
+                TestBackEnd.ReplyHttp("synRecipeInfo.json", "{\"status\":\"0\",\"data\":{\"uniqueId\":\"U-1\"}}");
+                TestBackEnd.ReplyHttp("request.json", "{\"status\":\"0\",\"data\":\"" + Convert.ToBase64String(qr.ToArray()) + "\"}");
+                // "1": the doctor has not signed yet, so the poll goes on; the test signs once it polled twice.
+                TestBackEnd.ReplyHttp("querySignDataByUniqueId.json", "{\"status\":\"0\",\"data\":{\"status\":\"1\",\"urid\":\"R-1\"}}");
+                int polled = Requests("querySignDataByUniqueId").Count;
+                bool qrShown = false;
+                ywq.brid00 = "123";
+                ywq.userName = "张医生";
+                ywq.mbmc00 = "门诊病历";
+                byte[] img = null;
+                using (Dialogs dialogs = new Dialogs())
+                {
+                    dialogs.Keep = form =>
+                    {
+                        if (!(form is FrmEWMSC)) return false;
+                        qrShown = ((PictureBox)form.Controls.Find("pictureBox1", true)[0]).Image != null;
+                        if (Requests("querySignDataByUniqueId").Count >= polled + 2)
+                            TestBackEnd.ReplyHttp("querySignDataByUniqueId.json", "{\"status\":\"0\",\"data\":{\"status\":\"2\",\"urid\":\"R-1\"}}");
+                        return true;
+                    };
+                    Assert.True(ywq.SignData(1001, ref img));
+                    Assert.Empty(dialogs.Shown);
+                }
+                Assert.True(qrShown);
+                Assert.Equal(seal, img);
+                Assert.Equal("originData=" + Uri.EscapeDataString("123\\" + DateTime.Now.ToString("yyyyMMdd") + "\\张医生\\门诊病历"),
+                    Requests("getSignDigest").Last().Body);
+                JObject recipe = (JObject)Sent("synRecipeInfo")["msg"]["body"];
+                Assert.Equal(new[] { "OPEN-1", "HASH-1", "SM3", "李四", "35", "350100199001010022", "SF" },
+                    new[] { "openId", "hashValue", "hashType", "patientName", "patientAge", "patientCard", "patientCardType" }.Select(k => (string)recipe[k]));
+                Assert.Equal("U-1", (string)Sent("querySignDataByUniqueId")["body"]["uniqueId"]);
+                Assert.Equal("OPEN-1", (string)Sent("request")["body"]["openId"]);
+            }
+            finally
+            {
+                TestBackEnd.SystemParameters();
             }
         }
     }

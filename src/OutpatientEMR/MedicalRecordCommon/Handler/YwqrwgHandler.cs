@@ -203,7 +203,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler {
                 }
                 log.WriteLog(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss 发送:") + originData.ToString());
                 // The value is passed through HttpPost's form-field path, which joins pairs as
-                // key=value without escaping them.
+                // key=value with the value URL-encoded (UTF-8).
                 Dictionary<string, string> headerDic = new Dictionary<string, string> { { "originData", originData } };
                 string result = HttpPost(serviceUrl, "",headerDic, "application/x-www-form-urlencoded");
                 log.WriteLog(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss 返回:") + result);
@@ -381,7 +381,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler {
                     return null;
                 }
                 JObject dataObj = JsonConvert.DeserializeObject<JObject>(jsonrobj["data"].ToString());
-                // SearchQmshzt keeps polling only while this is "0". Every other value except "2"
+                // SearchQmshzt keeps polling while this is "1". Every other value except "2"
                 // stops the poll as an abort.
                 outputDataDTO.BeanMap.Add("status", dataObj["status"].ToString());//1未签名 2已经签名，3异常
                 outputDataDTO.BeanMap.Add("urid", dataObj["urid"].ToString());
@@ -655,9 +655,9 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler {
                     int i = 0;
                     foreach (string key in headerDic.Keys) {
                         if (i > 0) {
-                            builder.AppendFormat("&{0}={1}", key, headerDic[key]);
+                            builder.AppendFormat("&{0}={1}", key, Uri.EscapeDataString(headerDic[key]));
                         } else {
-                            builder.AppendFormat("{0}={1}", key, headerDic[key]);
+                            builder.AppendFormat("{0}={1}", key, Uri.EscapeDataString(headerDic[key]));
                             i++;
                         }
                     }
@@ -845,7 +845,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler {
                         timerSq.Close();//防止这里有异步操作导致异常
                         frmEWM.DialogResult = DialogResult.OK;
                     }
-                } else if (status != "2" && status != "0") {
+                } else if (status != "2" && status != "1") {
                     if (this.timer.Enabled) {
                         this.timer.Close();
                         timerSq.Close();
