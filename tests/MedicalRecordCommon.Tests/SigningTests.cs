@@ -188,6 +188,7 @@ namespace MedicalRecordCommon.Tests
                 Environment.CurrentDirectory = cwd;
                 MzblSystemUtil.calogn = calogn;
                 MzblSystemUtil.calosj = calosj;
+                TestBackEnd.SystemParameters();
             }
         }
 
