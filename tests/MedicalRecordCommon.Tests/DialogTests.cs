@@ -94,6 +94,17 @@ namespace MedicalRecordCommon.Tests
             }
         }
 
+        /// <summary>Waits until the form's background worker has done its work.</summary>
+        public static void WaitFor(Form form, string worker)
+        {
+            System.ComponentModel.BackgroundWorker w = Field<System.ComponentModel.BackgroundWorker>(form, worker);
+            for (int i = 0; i < 500 && w.IsBusy; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+
         /// <summary>A private field of a form or control (its designer's controls).</summary>
         public static TField Field<TField>(object owner, string name)
         {
@@ -334,6 +345,9 @@ namespace MedicalRecordCommon.Tests
                 string[] categories = null, found = null;
                 using (new DialogDriver<FrmDiagnoses_Category>(f =>
                 {
+                    Dialogs.WaitFor(f, "backgroundWorker1");
+                    TreeView tree = Dialogs.Field<TreeView>(f, "trvCategory");
+                    categories = tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text + "|" + n.Tag).ToArray();
                     DataGridView grid = Dialogs.Field<DataGridView>(f, "dataGridViewX1");
                     f.textBoxX1.Text = "GXYX";
                     found = grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["JBMC002"].Value).ToArray();
@@ -341,8 +355,6 @@ namespace MedicalRecordCommon.Tests
                 }))
                 using (FrmDiagnoses_Category form = new FrmDiagnoses_Category("701", "34"))
                 {
-                    TreeView tree = Dialogs.Field<TreeView>(form, "trvCategory");
-                    categories = tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text + "|" + n.Tag).ToArray();
                     form.ShowDialog();
                     Assert.Equal(new[] { "传染病|A00-B99", "循环系统疾病|I00-I99" }, categories);
                     Assert.Equal(new[] { "高血压性心脏病" }, found);
@@ -369,6 +381,7 @@ namespace MedicalRecordCommon.Tests
                 string[] categories = null, listed = null;
                 using (new DialogDriver<FrmDiagnoses_Zy>(f =>
                 {
+                    Dialogs.WaitFor(f, "backgroundWorker1");
                     TreeView tree = Dialogs.Field<TreeView>(f, "trvCategory");
                     categories = tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
                     tree.SelectedNode = tree.Nodes[0].Nodes[0];

@@ -420,9 +420,10 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.control.Diagnoses
             Control.CheckForIllegalCrossThreadCalls = false;
             userid = Convert.ToInt32(ygbh00);
             deptid = Convert.ToInt32(bmbh00);
-            // Init reads the user's parameters and fills the tree, combos and grid, so it runs
-            // here on the UI thread once the ids are set.
-            Init();
+            // Init runs on a worker thread once the ids are set. It touches tree, grid and combo
+            // controls from that thread, which is only allowed because cross-thread checks were
+            // switched off just above.
+            this.backgroundWorker1.RunWorkerAsync();
         }
 
         public FrmDiagnoses_Category(bool OkContinueVisible, string ygbh00, string bmbh00)
@@ -450,7 +451,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.control.Diagnoses
             }
             userid = Convert.ToInt32(ygbh00);
             deptid = Convert.ToInt32(bmbh00);
-            Init();
+            this.backgroundWorker1.RunWorkerAsync();
         }
 
         /// <summary>

@@ -30,7 +30,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.control.Diagnoses
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             userid = Convert.ToInt32(ygbh00);
             deptid = Convert.ToInt32(bmbh00);
-            Init();
+            this.backgroundWorker1.RunWorkerAsync();
         }
 
         /// <summary>
@@ -967,7 +967,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.control.Diagnoses
         {
             InitializeComponent();
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
-            Init();
+            this.backgroundWorker1.RunWorkerAsync();
             this.OkContinueVisible = OkContinueVisible;
             //假设显示
             if (OkContinueVisible)
