@@ -30,36 +30,6 @@ namespace MedicalRecordCommon.Tests
             public string Name { get; set; }
         }
 
-        private static OutPutData Rows(string[] fields, params string[][] rows)
-        {
-            RsData rs = new RsData();
-            rs.setEnFieldName(fields);
-            rs.setFieldType(fields.Select(f => "12").ToArray());
-            rs.setDataList(new ArrayList(rows));
-            OutPutData data = new OutPutData();
-            data.setDataList(new ArrayList { rs });
-            return data;
-        }
-
-        /// <summary>Runs act on the first visible form of type T once it shows (dialogs are modal).</summary>
-        private static void WhenShown<T>(Action<T> act) where T : Form
-        {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (f is T && f.Visible)
-                    {
-                        timer.Stop();
-                        act((T)f);
-                        return;
-                    }
-                }
-            };
-            timer.Start();
-        }
-
         /// <summary>A record document numbered for this run (the save journal outlives runs).</summary>
         private static Ys_mzblwsExtDTO Document(string writePath)
         {
@@ -150,7 +120,7 @@ namespace MedicalRecordCommon.Tests
             string saved = SqliteDriverManage.ConnSqlLiteDbPath;
             bool savedLocal = MzblSystemUtil.localdb, savedFlag = MzblSystemUtil.sqliteflag;
             SqliteDriverManage.ConnSqlLiteDbPath = Path.Combine(TestBackEnd.NewFolder("sqlite"), "cache.db");
-            TestBackEnd.Reply("PT_BACK_MZBL_INPUTMETHOD_000", Rows(new[] { "ZDBH00", "ZDMC00" }, new[] { "2", "后台" }));
+            TestBackEnd.Reply("PT_BACK_MZBL_INPUTMETHOD_000", TestBackEnd.Rows(new[] { "ZDBH00", "ZDMC00" }, new[] { "2", "后台" }));
             string sql = "select zdbh00,zdmc00 from bm_tyzd00";
             try
             {
@@ -184,7 +154,7 @@ namespace MedicalRecordCommon.Tests
             string saved = SqliteDriverManage.ConnSqlLiteDbPath;
             bool savedLocal = MzblSystemUtil.localdb, savedFlag = MzblSystemUtil.sqliteflag;
             SqliteDriverManage.ConnSqlLiteDbPath = Path.Combine(TestBackEnd.NewFolder("sqlite"), "missing.db");
-            TestBackEnd.Reply("PT_BACK_MZBL_INPUTMETHOD_000", Rows(new[] { "ZDBH00", "ZDMC00" }, new[] { "2", "后台" }));
+            TestBackEnd.Reply("PT_BACK_MZBL_INPUTMETHOD_000", TestBackEnd.Rows(new[] { "ZDBH00", "ZDMC00" }, new[] { "2", "后台" }));
             try
             {
                 MzblSystemUtil.localdb = true;
@@ -240,7 +210,7 @@ namespace MedicalRecordCommon.Tests
             Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Templet", "Writ"));
             string folder = TestBackEnd.NewFolder("writ");
             byte[] content = Encoding.UTF8.GetBytes("门诊病历 " + Guid.NewGuid());
-            TestBackEnd.Reply("PT_BACK_COMMON_QUERY_MZBL", Rows(new[] { "YYID00" }, new[] { "4401" }));
+            TestBackEnd.Reply("PT_BACK_COMMON_QUERY_MZBL", TestBackEnd.Rows(new[] { "YYID00" }, new[] { "4401" }));
             using (TestFtp.Use(TestFtp.Port))
             try
             {
@@ -303,7 +273,7 @@ namespace MedicalRecordCommon.Tests
                 Assert.Contains(journal.GetSaveErrorFileList(), e => e.Wsid00 == document.Wsid00.ToString());
 
                 string caption = null;
-                WhenShown<Form>(box => { caption = box.Text; box.DialogResult = DialogResult.Yes; });
+                MessageBoxTests.WhenShown<Form>(box => { caption = box.Text; box.DialogResult = DialogResult.Yes; });
                 Assert.Equal(path, new MedicalRecordTransfer().DownLoadMedicalRecord(document));
                 Assert.Equal("询问", caption);
             }
@@ -320,7 +290,7 @@ namespace MedicalRecordCommon.Tests
                 Assert.StartsWith("连接病历服务器失败，无法正常操作病人病历，请与管理员联系！", zs.Message);
 
                 string title = null;
-                WhenShown<FrmMessageBox>(box => { title = box.Text; box.Close(); });
+                MessageBoxTests.WhenShown<FrmMessageBox>(box => { title = box.Text; box.Close(); });
                 Assert.False(new MZ_FTPClient().FtpDownload(TestFtp.Url("mz/none.odt"), local));
                 Assert.Equal("门诊电子病历", title);
                 Assert.False(File.Exists(local));

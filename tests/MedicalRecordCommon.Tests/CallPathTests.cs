@@ -32,13 +32,6 @@ namespace MedicalRecordCommon.Tests
     {
         private static readonly string IniPath = Path.Combine(Application.StartupPath, "Mzbl.ini");
 
-        private static OutPutData Bean(string key, object value)
-        {
-            OutPutData data = new OutPutData();
-            data.BeanMap[key] = value;
-            return data;
-        }
-
         private static int CallCount(HisBackEnd server, string functionId)
         {
             lock (server.Calls)
@@ -78,7 +71,7 @@ namespace MedicalRecordCommon.Tests
         [Fact]
         public void GetOutPutDataSendsParamsClientInfoAndSessionOnceLoggedIn()
         {
-            OutPutData reply = Bean("NAME", "值");
+            OutPutData reply = TestBackEnd.Bean("NAME", "值");
             reply.Describe = "查询成功";
             TestBackEnd.Reply("CALLPATH_GET", reply);
 
@@ -119,7 +112,7 @@ namespace MedicalRecordCommon.Tests
         [Fact]
         public void ObjectCallsSendTheirObjectAndReadTheBeanMap()
         {
-            OutPutData reply = Bean("FtpSettingDTO", new FtpSettingDTO { FtpPort = 21 });
+            OutPutData reply = TestBackEnd.Bean("FtpSettingDTO", new FtpSettingDTO { FtpPort = 21 });
             reply.BeanMap["OTHER"] = "其他";
             reply.Describe = "已保存";
             TestBackEnd.Reply("CALLPATH_OBJ", reply);
@@ -232,7 +225,7 @@ namespace MedicalRecordCommon.Tests
             WithServers("[SERVER-URL]\r\n1={DOWN}\r\n2=" + TestBackEnd.Url + "\r\nMODE=1\r\n", (b, bUrl, down) =>
             {
                 ServiceGetMethodInfo.effectiveServerAddress = null;
-                TestBackEnd.Reply("PT_BACK_MZBL_FWQDZFF_00001", Bean("ServerAddressDispatchExtDTO", new ServerAddressDispatchExtDTO { ResAddress = bUrl }));
+                TestBackEnd.Reply("PT_BACK_MZBL_FWQDZFF_00001", TestBackEnd.Bean("ServerAddressDispatchExtDTO", new ServerAddressDispatchExtDTO { ResAddress = bUrl }));
                 TestBackEnd.Reply("CALLPATH_MODE1", new OutPutData { Describe = "调度服务器" });
 
                 Assert.Equal("调度服务器", GetOutPutDataFromService.GetOutPutData("CALLPATH_MODE1", null).Describe);
@@ -331,7 +324,7 @@ namespace MedicalRecordCommon.Tests
         [Fact]
         public void ProceduresSendTheirParametersAndGetOutValuesBack()
         {
-            TestBackEnd.Reply("PT_BACK_COMMON_PROCEDURE_MZBL", Bean("map", new Hashtable { { "P_MSG", "完成" }, { "P_NUM", 8 } }));
+            TestBackEnd.Reply("PT_BACK_COMMON_PROCEDURE_MZBL", TestBackEnd.Bean("map", new Hashtable { { "P_MSG", "完成" }, { "P_NUM", 8 } }));
             OracleParameter id = new OracleParameter("P_ID", "1001");
             OracleParameter msg = new OracleParameter("P_MSG", OracleType.VarChar) { Direction = ParameterDirection.Output };
             OracleParameter num = new OracleParameter("P_NUM", OracleType.Int32) { Direction = ParameterDirection.InputOutput, Value = 7 };
@@ -347,7 +340,7 @@ namespace MedicalRecordCommon.Tests
             Assert.Equal(new object[] { "1001", null, 7 }, sent.Select(p => p.InContent));
             Assert.Equal(new int?[] { null, 12, 4 }, sent.Select(p => p.OutType));
 
-            TestBackEnd.Reply("PT_BACK_COMMON_PROCEDURE_MZBL", Bean("map", new Hashtable { { "RESOBJECT", "Y" } }));
+            TestBackEnd.Reply("PT_BACK_COMMON_PROCEDURE_MZBL", TestBackEnd.Bean("map", new Hashtable { { "RESOBJECT", "Y" } }));
             Assert.Equal("Y", OracleDataAccess.ExecuteNoneQueryByFunction("FN_MZBL_CHECK", new DbParameter[] { new OracleParameter("P_ID", "1001") }));
             call = TestBackEnd.LastCall("PT_BACK_COMMON_PROCEDURE_MZBL");
             Assert.Equal("FN_MZBL_CHECK", call.Params["functionName"]);
@@ -369,7 +362,7 @@ namespace MedicalRecordCommon.Tests
             Assert.Equal("OE", asked.Syxt00);
             Assert.Contains("name00 like 'YS%'", asked.Remark);
 
-            TestBackEnd.Reply("OE_BACK_MZBL_XTCSSZ_00001", Bean("UserParameterDTO",
+            TestBackEnd.Reply("OE_BACK_MZBL_XTCSSZ_00001", TestBackEnd.Bean("UserParameterDTO",
                 new ArrayList { new UserParameterDTO { Ygbh00 = 904001, Name00 = "ZDRTNRUM", Value0 = " 20 " } }));
             before = CallCount(TestBackEnd.Server, "OE_BACK_MZBL_XTCSSZ_00001");
             Assert.Equal("20", MzblSystemUtil.GetSystemUserParas(904001, "ZDRTNRUM"));
@@ -411,8 +404,8 @@ namespace MedicalRecordCommon.Tests
             sid.SetValue(null, "");
             try
             {
-                TestBackEnd.Reply("OE_BACK_MZBL_BINGLILURU_00003", Bean("FtpSettingDTO", new FtpSettingDTO { FtpAddress = "127.0.0.1", FtpPort = 2121, AutoLoginUser = "emr" }));
-                TestBackEnd.Reply("OE_BACK_MZBL_BINGLILURU_00004", Bean("FtpSettingDTO", "MZBL01"));
+                TestBackEnd.Reply("OE_BACK_MZBL_BINGLILURU_00003", TestBackEnd.Bean("FtpSettingDTO", new FtpSettingDTO { FtpAddress = "127.0.0.1", FtpPort = 2121, AutoLoginUser = "emr" }));
+                TestBackEnd.Reply("OE_BACK_MZBL_BINGLILURU_00004", TestBackEnd.Bean("FtpSettingDTO", "MZBL01"));
                 int before = CallCount(TestBackEnd.Server, "OE_BACK_MZBL_BINGLILURU_00003") + CallCount(TestBackEnd.Server, "OE_BACK_MZBL_BINGLILURU_00004");
 
                 FtpSettingDTO info = FtpCatch.getFtpInfo();

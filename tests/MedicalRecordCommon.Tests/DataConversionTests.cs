@@ -12,12 +12,7 @@ namespace MedicalRecordCommon.Tests
     {
         private static OutPutData Reply(params string[][] rows)
         {
-            RsData rs = new RsData();
-            rs.setEnFieldName(new[] { "BRID00", "BRXM00" });
-            rs.setDataList(new ArrayList(rows));
-            OutPutData data = new OutPutData();
-            data.setDataList(new ArrayList { rs });
-            return data;
+            return TestBackEnd.Rows(new[] { "BRID00", "BRXM00" }, rows);
         }
 
         [Fact]

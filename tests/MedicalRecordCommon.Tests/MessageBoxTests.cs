@@ -9,7 +9,7 @@ namespace MedicalRecordCommon.Tests
     public class MessageBoxTests
     {
         /// <summary>Runs act on the first open form of type T once the dialog shows.</summary>
-        private static void WhenShown<T>(Action<T> act) where T : Form
+        internal static void WhenShown<T>(Action<T> act) where T : Form
         {
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>

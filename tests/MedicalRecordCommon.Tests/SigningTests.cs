@@ -32,23 +32,6 @@ namespace MedicalRecordCommon.Tests
     {
         private static readonly string Bin = Path.GetDirectoryName(typeof(CALibrary).Assembly.Location);
 
-        private static OutPutData Out(string key, object value)
-        {
-            OutPutData data = new OutPutData();
-            data.BeanMap.Add(key, value);
-            return data;
-        }
-
-        private static OutPutData Rows(string[] columns, params string[][] rows)
-        {
-            RsData rs = new RsData();
-            rs.setEnFieldName(columns);
-            rs.setDataList(new ArrayList(rows));
-            OutPutData data = new OutPutData();
-            data.setDataList(new ArrayList { rs });
-            return data;
-        }
-
         /// <summary>
         /// Answers the dialogs the code opens while it runs: the PIN dialog with the next PIN of
         /// pins, any other dialog (message boxes) by closing it. Records "PIN" or the message shown.
@@ -102,21 +85,21 @@ namespace MedicalRecordCommon.Tests
         {
             CertificateUserHandler handler = new CertificateUserHandler();
 
-            TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00004", Out("Integer", 1));
+            TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00004", TestBackEnd.Bean("Integer", 1));
             Assert.True(handler.Bind("1001", "张医生", "SN-1", "hx", "bf", "20240101", "20291231", "OPEN-1", "13800000000"));
             Bm_szzsxxDTO bound = (Bm_szzsxxDTO)TestBackEnd.LastCall("OE_BACK_MZBL_DZQM_00004").Params["Bm_szzsxxDTO"];
             Assert.Equal(new object[] { 1001, "张医生", "SN-1", "张医生", "1", "OPEN-1", "13800000000" },
                 new object[] { bound.Ygbh00, bound.Ygxm00, bound.Xlh000, bound.Bfg000, bound.Zszt00, bound.Openid, bound.Sjh000 });
 
             ArrayList rows = new ArrayList { new Bm_szzsxxExtDTO { Ygbh00 = 1001, Xlh000 = "SN-1", Openid = "OPEN-1" } };
-            TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00001", Out("Bm_szzsxxExtDTO", rows));
-            TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00007", Out("Bm_szzsxxExtDTO", rows));
+            TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00001", TestBackEnd.Bean("Bm_szzsxxExtDTO", rows));
+            TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00007", TestBackEnd.Bean("Bm_szzsxxExtDTO", rows));
             Assert.Equal(1001, handler.GetUserId("SN-1"));
             Assert.Equal("SN-1", ((Bm_szzsxxExtDTO)TestBackEnd.LastCall("OE_BACK_MZBL_DZQM_00001").Params["Bm_szzsxxExtDTO"]).Xlh000);
             Assert.Equal("OPEN-1", handler.GetSerial(1001));
             Assert.Equal(1001, TestBackEnd.LastCall("OE_BACK_MZBL_DZQM_00007").Params["YGBH00"]);
 
-            TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00010", Out("Integer", 1));
+            TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00010", TestBackEnd.Bean("Integer", 1));
             Assert.True(handler.IsSigned(55));
             Assert.Equal("55", TestBackEnd.LastCall("OE_BACK_MZBL_DZQM_00010").Params["WSID00"]);
             // No signed data on the back end: the user is told so (it was a NullReferenceException).
@@ -125,13 +108,13 @@ namespace MedicalRecordCommon.Tests
 
             // A seal image already stored is updated (DZQM_00025), not inserted again.
             byte[] seal = { 1, 2, 3 };
-            TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00017", Out("Zs_ystpqmExtDTO", new ArrayList { new ActionExtDTO { YGBH00 = "1001" } }));
-            TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00025", Out("Integer", 1));
+            TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00017", TestBackEnd.Bean("Zs_ystpqmExtDTO", new ArrayList { new ActionExtDTO { YGBH00 = "1001" } }));
+            TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00025", TestBackEnd.Bean("Integer", 1));
             handler.BindImage(Convert.ToBase64String(seal), "1001");
             Assert.Equal("1001", ((ActionExtDTO)TestBackEnd.LastCall("OE_BACK_MZBL_DZQM_00017").Params["ActionExtDTO"]).YGBH00);
             Assert.Equal(seal, ((ActionDTO)TestBackEnd.LastCall("OE_BACK_MZBL_DZQM_00025").Params["ActionDTO"]).IMG000);
 
-            TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00005", Out("Integer", 1));
+            TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00005", TestBackEnd.Bean("Integer", 1));
             Assert.True(handler.UnBind("1001"));
             Bm_szzsxxDTO unbound = (Bm_szzsxxDTO)TestBackEnd.LastCall("OE_BACK_MZBL_DZQM_00005").Params["Bm_szzsxxDTO"];
             Assert.Equal(1001, unbound.Ygbh00);
@@ -151,8 +134,8 @@ namespace MedicalRecordCommon.Tests
                 Environment.CurrentDirectory = Bin; // CALibrary loads the XTX client from the program's folder
                 TestBackEnd.SystemParameters("YS_CAJGFZSBCFRZ", "10");
                 ArrayList bound = new ArrayList { new Bm_szzsxxExtDTO { Ygbh00 = 1001, Xlh000 = "SF350100198001010011" } };
-                TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00002", Out("Bm_szzsxxExtDTO", bound));
-                TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00007", Out("Bm_szzsxxExtDTO", bound));
+                TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00002", TestBackEnd.Bean("Bm_szzsxxExtDTO", bound));
+                TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00007", TestBackEnd.Bean("Bm_szzsxxExtDTO", bound));
                 MzblSystemUtil.calogn = false;
                 CertificateUserHandler handler = new CertificateUserHandler();
 
@@ -260,12 +243,12 @@ namespace MedicalRecordCommon.Tests
             {
                 File.WriteAllText(keyFile, "certID=KT-1001\nname=张医生\npin=1234\n1.2.86.21.1.1=张医生@1234567350100198001010011\n");
                 File.WriteAllText(record, "<record>门诊病历</record>");
-                TestBackEnd.Reply("PT_BACK_MZBL_INPUTMETHOD_000", Rows(new[] { "BH0000", "MC0000" },
+                TestBackEnd.Reply("PT_BACK_MZBL_INPUTMETHOD_000", TestBackEnd.Rows(new[] { "BH0000", "MC0000" },
                     new[] { "pUrl", TestBackEnd.Url }, new[] { "pAppName", "EMR" }, new[] { "imageUrl", TestBackEnd.Url + "seal" }));
                 Assert.True(KtHandler.Init(1001));
                 Assert.Contains("凯特CA接口", (string)TestBackEnd.LastCall("PT_BACK_MZBL_INPUTMETHOD_000").Params["SQL"]);
 
-                TestBackEnd.Reply("PT_BACK_MZBL_INPUTMETHOD_000", Rows(new[] { "SFZBH0" }, new[] { "350100198001010011" }));
+                TestBackEnd.Reply("PT_BACK_MZBL_INPUTMETHOD_000", TestBackEnd.Rows(new[] { "SFZBH0" }, new[] { "350100198001010011" }));
                 using (Dialogs dialogs = new Dialogs("1234"))
                 {
                     Assert.True(KtHandler.Sign("门诊病历", "0", 1001));
@@ -277,7 +260,7 @@ namespace MedicalRecordCommon.Tests
                 Assert.Equal("KT-1001", KtHandler.certID);
 
                 // A certificate of another person (ID card) is refused.
-                TestBackEnd.Reply("PT_BACK_MZBL_INPUTMETHOD_000", Rows(new[] { "SFZBH0" }, new[] { "350100199901010022" }));
+                TestBackEnd.Reply("PT_BACK_MZBL_INPUTMETHOD_000", TestBackEnd.Rows(new[] { "SFZBH0" }, new[] { "350100199901010022" }));
                 using (Dialogs dialogs = new Dialogs())
                 {
                     Assert.False(KtHandler.Sign("门诊病历", "0", 1001));
@@ -326,10 +309,10 @@ namespace MedicalRecordCommon.Tests
                 byte[] seal = { 7, 8, 9 };
                 MemoryStream qr = new MemoryStream();
                 new System.Drawing.Bitmap(8, 8).Save(qr, System.Drawing.Imaging.ImageFormat.Png);
-                TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00007", Out("Bm_szzsxxExtDTO", new ArrayList { new Bm_szzsxxExtDTO { Ygbh00 = 1001, Openid = "OPEN-1" } }));
-                TestBackEnd.Reply("OE_BACK_MZBL_READCARD_00002", Out("PatientInfoExtDTO", new ArrayList {
+                TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00007", TestBackEnd.Bean("Bm_szzsxxExtDTO", new ArrayList { new Bm_szzsxxExtDTO { Ygbh00 = 1001, Openid = "OPEN-1" } }));
+                TestBackEnd.Reply("OE_BACK_MZBL_READCARD_00002", TestBackEnd.Bean("PatientInfoExtDTO", new ArrayList {
                     new PatientInfoExtDTO { Brxm00 = "李四", Brnl00 = "35岁", Brxb00 = "1", Brzjbh = "350100199001010022" } }));
-                TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00017", Out("ActionExtDTO", new ArrayList { new ActionExtDTO { YGBH00 = "1001", IMG000 = seal } }));
+                TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00017", TestBackEnd.Bean("ActionExtDTO", new ArrayList { new ActionExtDTO { YGBH00 = "1001", IMG000 = seal } }));
                 TestBackEnd.ReplyHttp("getResult.json", "{\"status\":\"0\",\"data\":{\"grantStep\":\"2\"}}");
                 TestBackEnd.ReplyHttp("getSignDigest.json", "{\"status\":\"0\",\"data\":{\"hashValue\":\"HASH-1\",\"hashType\":\"SM3\"}}");
                 TestBackEnd.ReplyHttp("synRecipeInfo.json", "{\"status\":\"0\",\"data\":{\"uniqueId\":\"U-1\"}}");

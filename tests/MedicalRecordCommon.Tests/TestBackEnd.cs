@@ -60,14 +60,48 @@ namespace MedicalRecordCommon.Tests
         /// <summary>Makes the back end answer functionId with data.</summary>
         public static void Reply(string functionId, OutPutData data)
         {
-            File.WriteAllText(Path.Combine(Replies, functionId + ".json"),
-                JsonConvert.SerializeObject(data, HisBackEnd.JsonSettings));
+            Write(Path.Combine(Replies, functionId + ".json"), JsonConvert.SerializeObject(data, HisBackEnd.JsonSettings));
+        }
+
+        /// <summary>A reply carrying value under key in its BeanMap.</summary>
+        public static OutPutData Bean(string key, object value)
+        {
+            OutPutData data = new OutPutData();
+            data.BeanMap[key] = value;
+            return data;
+        }
+
+        /// <summary>A reply carrying one result set (RsData) of string columns.</summary>
+        public static OutPutData Rows(string[] fields, params string[][] rows)
+        {
+            RsData rs = new RsData();
+            rs.setEnFieldName(fields);
+            rs.setFieldType(fields.Select(f => "12").ToArray());
+            rs.setDataList(new ArrayList(rows));
+            OutPutData data = new OutPutData();
+            data.setDataList(new ArrayList { rs });
+            return data;
         }
 
         /// <summary>Makes the back end answer a plain HTTP request (HL7 query name or last path segment).</summary>
         public static void ReplyHttp(string name, string text)
         {
-            File.WriteAllText(Path.Combine(Replies, "http", name), text);
+            Write(Path.Combine(Replies, "http", name), text);
+        }
+
+        /// <summary>Replaces a reply file in one step, so the server never reads it half written.</summary>
+        private static void Write(string path, string text)
+        {
+            string temp = path + ".tmp";
+            File.WriteAllText(temp, text);
+            if (File.Exists(path))
+            {
+                File.Replace(temp, path, null);
+            }
+            else
+            {
+                File.Move(temp, path);
+            }
         }
 
         /// <summary>

@@ -17,8 +17,9 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Logs
          {
              try
              {
-                 // Append creates the file when absent and writes at its end.
-                 FileStream fs = new FileStream(path, FileMode.Append);
+                 // Append creates the file when absent and writes at its end; shared writing lets
+                 // two polling timers log to the same file at once.
+                 FileStream fs = new FileStream(path, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
                  StreamWriter writer = new StreamWriter(fs);
                  writer.WriteLine(log);
                  // Closing the writer flushes buffered text; without it the line may never reach
