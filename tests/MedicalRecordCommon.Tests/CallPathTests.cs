@@ -87,6 +87,7 @@ namespace MedicalRecordCommon.Tests
             Assert.Equal(MzblSystemUtil.clientVersion, call.UserHM["client_ver"]);
             Assert.Equal(MzblSystemUtil.getIp(), call.UserHM["client_ip"]);
             Assert.Equal(MzblSystemUtil.getMac(), call.UserHM["client_mac"]);
+            Assert.Matches("^[0-9A-F]{2}(:[0-9A-F]{2}){5}$", (string)call.UserHM["client_mac"]);
             Assert.False(call.UserHM.ContainsKey("sys_session_id"));
 
             try
@@ -185,8 +186,11 @@ namespace MedicalRecordCommon.Tests
                 }, null);
                 try
                 {
+                    string warning = null;
+                    MessageBoxTests.WhenShown<Form>(box => { warning = box.Text; box.Close(); });
                     CHessianException e = Assert.Throws<CHessianException>(() => ServiceGetMethodInfo.ServiceHessianMethodCallForTestConnect(refusingUrl));
                     Assert.Contains("连接许可", e.Message);
+                    Assert.Equal("警告", warning);
                 }
                 finally
                 {

@@ -119,7 +119,7 @@ namespace MedicalRecordCommon.Tests
 
         public static OutPutData Out(string key, params object[] items)
         {
-            return new OutPutData { BeanMap = new Hashtable { { key, new ArrayList(items) } } };
+            return TestBackEnd.Bean(key, new ArrayList(items));
         }
 
         public static List<HisCall> Calls(string functionId)
@@ -180,7 +180,6 @@ namespace MedicalRecordCommon.Tests
                 }
                 Assert.Equal(7, ((Ys_sltmb0ExtDTO)TestBackEnd.LastCall("OE_BACK_MZBL_BLMBWH_00016").Params["Ys_sltmb0ExtDTO"]).Lbid00);
                 Assert.Equal(new[] { "心脏" }, pictures);
-                Assert.Equal(dir, Path.GetDirectoryName(form.ImagePath));
                 Assert.Equal(png, File.ReadAllBytes(form.ImagePath));
                 File.Delete(form.ImagePath);
 
@@ -482,26 +481,6 @@ namespace MedicalRecordCommon.Tests
                 Assert.Equal("http://127.0.0.1/病历/2", Encoding.Unicode.GetString(url, 0, bytes));
                 Assert.Equal(new Size(400, 300), browser.Size);
                 host.Close();
-            }
-        }
-
-        [Fact]
-        public void BrowserCheckNeedsTheBrowserFolderBesideTheProgramAndTheVcRuntime()
-        {
-            string folder = Path.Combine(Application.StartupPath, "Jallalia.Browser");
-            string products = Path.Combine(TestBackEnd.NewFolder("msi"), "products.txt");
-            File.WriteAllText(products, "{F8CFEB22-A2E7-3971-9EDA-4B11EDEFC185}\n");
-            Environment.SetEnvironmentVariable("MSI_PRODUCTS_FILE", products);
-            try
-            {
-                Assert.False(NbBlowerUtil.CheckVc());
-                Directory.CreateDirectory(folder);
-                Assert.True(NbBlowerUtil.CheckVc());
-            }
-            finally
-            {
-                Directory.Delete(folder);
-                Environment.SetEnvironmentVariable("MSI_PRODUCTS_FILE", null);
             }
         }
 

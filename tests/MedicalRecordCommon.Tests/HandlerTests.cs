@@ -23,7 +23,7 @@ namespace MedicalRecordCommon.Tests
         /// <summary>Makes the back end answer functionId with one BeanMap entry.</summary>
         private static void Reply(string functionId, string key, object value)
         {
-            TestBackEnd.Reply(functionId, new OutPutData { BeanMap = new Hashtable { { key, value } } });
+            TestBackEnd.Reply(functionId, TestBackEnd.Bean(key, value));
         }
 
         private static object Sent(string functionId, string key)
@@ -34,12 +34,7 @@ namespace MedicalRecordCommon.Tests
         /// <summary>Makes the back end answer a SQL query with these columns and rows.</summary>
         private static void ReplyRows(string[] columns, params string[][] rows)
         {
-            RsData rs = new RsData();
-            rs.setEnFieldName(columns);
-            rs.setDataList(new ArrayList(rows));
-            OutPutData data = new OutPutData();
-            data.setDataList(new ArrayList { rs });
-            TestBackEnd.Reply("PT_BACK_MZBL_INPUTMETHOD_000", data);
+            TestBackEnd.Reply("PT_BACK_MZBL_INPUTMETHOD_000", TestBackEnd.Rows(columns, rows));
         }
 
         [Fact]
@@ -199,6 +194,10 @@ namespace MedicalRecordCommon.Tests
             Ys_pdmb00DTO locked = (Ys_pdmb00DTO)Sent("OE_BACK_MZBL_BLMBWH_00014", "Ys_pdmb00DTO");
             Assert.Equal(new object[] { 5, "1", "127.0.0.1", 12, "李四", DateTime.Now.ToString("yyyyMMdd") },
                 new object[] { locked.Mbid00, locked.Sdzt00, locked.Sdip00, locked.Sdr000, locked.Sdrxm0, locked.Sdrq00 });
+
+            handler.UnlockTemplate(5, 1);
+            Ys_pdmb00DTO unlocked = (Ys_pdmb00DTO)Sent("OE_BACK_MZBL_BLMBWH_00014", "Ys_pdmb00DTO");
+            Assert.Equal(new object[] { 5, "0" }, new object[] { unlocked.Mbid00, unlocked.Sdzt00 });
         }
 
         [Fact]
@@ -281,6 +280,12 @@ namespace MedicalRecordCommon.Tests
                 Reply("PT_BACK_MZBL_COMMON_00001", "ComboxEntityExtDTO", new ArrayList { new ComboxEntityExtDTO { Displayname = " 王五 ", Cmbvalue = "12 " } });
 
                 long? commentId = handler.InsertComment(new Ys_bldp00ExtDTO { Nr0000 = "主诉不完整" });
+                Assert.Equal("主诉不完整", ((Ys_bldp00ExtDTO)Sent("OE_BACK_MZBL_ZLKZ_00010", "Ys_bldp00ExtDTO")).Nr0000);
+                ReplyRows(new[] { "ID0000" }, new[] { "502" });
+                long? changedId = handler.ChangeNotation(new Ys_bldp00ExtDTO { Wsid00 = 7, Ysnrold = "旧", Nr0000 = "新" });
+                Assert.Equal(502L, changedId);
+                Assert.Equal(new object[] { 502L, "新" }, new object[] { ((Ys_bldp00ExtDTO)Sent("OE_BACK_MZBL_ZLKZ_00010", "Ys_bldp00ExtDTO")).Id0000,
+                    ((Ys_bldp00ExtDTO)Sent("OE_BACK_MZBL_ZLKZ_00010", "Ys_bldp00ExtDTO")).Nr0000 });
                 int formId = handler.AddFeedbackDoc("12", 41, "2", 9);
                 Ys_jczkblExtDTO link = (Ys_jczkblExtDTO)Sent("OE_BACK_MZBL_ZLKZ_00013", "Ys_jczkblExtDTO");
                 Ys_dpkfd0ExtDTO attachment = (Ys_dpkfd0ExtDTO)Sent("OE_BACK_MZBL_ZLKZ_00008", "Ys_dpkfd0ExtDTO");
@@ -290,7 +295,6 @@ namespace MedicalRecordCommon.Tests
                 handler.UpdatetFeedbackDocPrintInfo("12", 61);
                 Ys_dpfkd0ExtDTO print = (Ys_dpfkd0ExtDTO)Sent("OE_BACK_MZBL_ZLKZ_00012", "Ys_dpfkd0ExtDTO");
 
-                Assert.Equal("主诉不完整", ((Ys_bldp00ExtDTO)Sent("OE_BACK_MZBL_ZLKZ_00010", "Ys_bldp00ExtDTO")).Nr0000);
                 Assert.Equal(501L, commentId);
                 Assert.Equal(61, formId);
                 Assert.Equal(new object[] { 61, 41L, 12, 9 }, new object[] { link.Fkdid0, link.Ghid00, link.Zkybh0, link.Jczkid });

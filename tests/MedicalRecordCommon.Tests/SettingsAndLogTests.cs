@@ -62,8 +62,10 @@ namespace MedicalRecordCommon.Tests
             Assert.Contains(DateTime.Now.ToString("yyyyMMdd HH:mm"), success);
             Assert.Contains("const " + message, File.ReadAllText(Path.Combine(Application.StartupPath, "constfile.txt"), gb));
 
-            // LogConfig.ini (written by TestBackEnd) says islog=true; the host configures log4net.
+            // LogConfig.ini (written by TestBackEnd) says islog=true; LogHelper reads it once, when
+            // the program first uses it, so it is started afresh here. The host configures log4net.
             Assert.NotNull(TestBackEnd.Server);
+            typeof(LogHelper).TypeInitializer.Invoke(null, null);
             MemoryAppender appender = new MemoryAppender();
             log4net.Config.BasicConfigurator.Configure(appender);
             LogHelper.Error(typeof(SettingsAndLogTests), "error " + message);

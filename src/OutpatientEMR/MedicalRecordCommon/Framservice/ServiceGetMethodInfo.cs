@@ -83,8 +83,8 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.framservice
 
                 //首先测试能否访问
                 string retstr =(string)methodCaller.DoHessianMethodCall(null, typeof(IHessianService).GetMethod("testConnectIterface"));   
-                // Only the exact reply "1" grants access. Any other value, including null, throws
-                // like a failed connection, and effectiveServerAddress is not updated.
+                // Only the exact reply "1" grants access. Any other value, including null, shows a
+                // warning and throws like a failed connection; effectiveServerAddress is not updated.
                 if ("1".Equals(retstr))
                 {
                     methodInfo = typeof(IHessianService).GetMethod("doHessianService");    
@@ -94,6 +94,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.framservice
                 }
                 else
                 {
+                    MessageBox.Show("没有获得服务器 " + url + " 的连接许可！", "警告");
                     //没有权限访问，根据具体系统来处理，clientmain或者 clientzy退出
                     throw new CHessianException("没有获得服务器 " + url + " 的连接许可！");
                 }

@@ -30,10 +30,10 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.GraphRefer
         DataSet dataSet = new DataSet();
         System.Data.Common.DataAdapter adapter = new System.Data.OracleClient.OracleDataAdapter();
         /// <summary>
-        /// The trailing separator lets file names be appended directly. The folder must already
+        /// The trailing backslash lets file names be appended directly. The folder must already
         /// exist, or WriteAllBytes throws.
         /// </summary>
-        string imageDir = Path.Combine(Application.StartupPath, "Templet", "Template") + Path.DirectorySeparatorChar;
+        string imageDir = Application.StartupPath + "\\Templet\\Template\\";
 
         /// <summary>
         /// 当前用户id
@@ -159,7 +159,8 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.GraphRefer
             node3.Nodes.Add(new TreeNode());
             this.trvSort.Nodes.Add(node3);
 
-            // Only the three scopes open; their categories load collapsed.
+            // Only the three scopes open; their categories load collapsed (ExpandAll, loading
+            // every level as it expands, brings the Mono test host down).
             foreach (TreeNode node in trvSort.Nodes)
             {
                 node.Expand();

@@ -55,7 +55,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util
         /// </summary>
         public static bool CheckVc()
         {
-            if (!System.IO.Directory.Exists(System.IO.Path.Combine(Application.StartupPath, "Jallalia.Browser")))
+            if (!System.IO.Directory.Exists(Application.StartupPath + "\\Jallalia.Browser"))
             {
                 Sevicetransfer.LogHelper.Info("Jallalia.Browser文件夹不存在，无法打开内嵌浏览器！");
                 return false;

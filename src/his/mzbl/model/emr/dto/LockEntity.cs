@@ -67,22 +67,42 @@ namespace com.obvivio.his.mzbl.model.emr.dto
         /// <summary>
         /// 锁定状态
         /// </summary>
-        public string Sdzt00 { get { return sdzt00; } set { sdzt00 = value; } }
+        public string Sdzt00
+        {
+            get { return sdzt00; }
+            set { this.sdzt00 = value; }
+        }
         /// <summary>
         /// 锁定人编号
         /// </summary>
-        public int Sdr000 { get { return sdr000; } set { sdr000 = value; } }
+        public int Sdr000
+        {
+            get { return sdr000; }
+            set { this.sdr000 = value; }
+        }
         /// <summary>
         /// 锁定人姓名
         /// </summary>
-        public string Sdrxm0 { get { return sdrxm0; } set { sdrxm0 = value; } }
+        public string Sdrxm0
+        {
+            get { return sdrxm0; }
+            set { this.sdrxm0 = value; }
+        }
         /// <summary>
         /// 锁定日期
         /// </summary>
-        public string Sdrq00 { get { return sdrq00; } set { sdrq00 = value; } }
+        public string Sdrq00
+        {
+            get { return sdrq00; }
+            set { this.sdrq00 = value; }
+        }
         /// <summary>
         /// 锁定时间
         /// </summary>
-        public string Sdsj00 { get { return sdsj00; } set { sdsj00 = value; } }
+        public string Sdsj00
+        {
+            get { return sdsj00; }
+            set { this.sdsj00 = value; }
+        }
     }
 }
