@@ -105,11 +105,11 @@ namespace DevComponents.DotNetBar
         public eDotNetBarStyle ColorSchemeStyle { get; set; }
         public DialogResult DialogResult { get; set; }
 
-        protected override void OnHandleCreated(System.EventArgs e)
+        protected override void CreateHandle()
         {
             if (Style.Border == eBorderType.SingleLine)
                 BorderStyle = BorderStyle.FixedSingle;
-            base.OnHandleCreated(e);
+            base.CreateHandle();
         }
     }
 

@@ -192,7 +192,11 @@ namespace HisServer
                 empty.Result = 0;
                 return empty;
             }
-            OutPutData output = JsonConvert.DeserializeObject<OutPutData>(File.ReadAllText(file, Encoding.UTF8), JsonSettings);
+            OutPutData output;
+            using (JsonReader reader = new IntReader(new StreamReader(file, Encoding.UTF8)))
+            {
+                output = JsonSerializer.Create(JsonSettings).Deserialize<OutPutData>(reader);
+            }
             Untyped(output, new HashSet<object>());
             return output;
         }
@@ -226,13 +230,29 @@ namespace HisServer
         }
 
         /// <summary>
+        /// Reads a plain JSON integer that fits an int as int, so untyped slots get int (long when too
+        /// big); a long that fits an int is written {"$type":"System.Int64, mscorlib","$value":123}.
+        /// </summary>
+        private class IntReader : JsonTextReader
+        {
+            public IntReader(TextReader reader) : base(reader) { }
+
+            public override bool Read()
+            {
+                bool read = base.Read();
+                if (Value is long && (long)Value >= int.MinValue && (long)Value <= int.MaxValue)
+                    SetToken(JsonToken.Integer, (int)(long)Value, false);
+                return read;
+            }
+        }
+
+        /// <summary>
         /// Values that JSON left without a .NET type (in object slots, Hashtables, ArrayLists):
-        /// integers become int (long when too big), arrays ArrayList, objects Hashtable.
+        /// arrays become ArrayList, objects Hashtable.
         /// </summary>
         private static object Untyped(object value, HashSet<object> seen)
         {
             if (value is JValue) value = ((JValue)value).Value;
-            if (value is long && (long)value >= int.MinValue && (long)value <= int.MaxValue) return (int)(long)value;
             if (value is JArray)
             {
                 ArrayList list = new ArrayList();

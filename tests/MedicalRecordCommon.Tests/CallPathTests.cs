@@ -238,6 +238,11 @@ namespace MedicalRecordCommon.Tests
                 Assert.Equal(new[] { down, TestBackEnd.Url, "" }, asked.ClientAllowAddressList.Cast<string>());
                 Assert.Equal(TestBackEnd.Url, asked.CurUseAddress);
 
+                // at login with slot 1 down, the dispatcher is told that slot 2, which answered, is in use
+                ConnectServerHLogic.FindServerWhenLogin_Mode1();
+                asked = (ServerAddressDispatchExtDTO)TestBackEnd.LastCall("PT_BACK_MZBL_FWQDZFF_00001").Params["ServerAddressDispatchExtDTO"];
+                Assert.Equal(TestBackEnd.Url, asked.CurUseAddress);
+
                 // at login with no server configured, the dispatcher is asked through the current one
                 File.WriteAllText(IniPath, "[SERVER-URL]\r\nMODE=1\r\n");
                 ConnectServerHLogic.FindServerWhenLogin_Mode1();

@@ -41,6 +41,7 @@ namespace MedicalRecordCommon.Tests
             Assert.Equal(2, grid.Rows.Count);
             Assert.Equal("张三", grid.Rows[0][0]);
             Assert.Equal(new ArrayList { "张三", "李四" }, front.GetArrayListByFieldName("BRXM00"));
+            Assert.Equal(new ArrayList { "1", "2" }, front.GetArrayListByFieldName("BRID00"));
         }
 
         [Fact]

@@ -378,7 +378,8 @@ namespace MedicalRecordCommon.Tests
         {
             Reply("PT_00001_00001", "MenuFunctionExtDto", new ArrayList { new MenuFunctionExtDto() });
             Reply("PT_BACK_MZBL_COMMON_00001", "ComboxEntityExtDTO", new ArrayList { new ComboxEntityExtDTO { Displayname = " 内科 ", Cmbvalue = null } });
-            Reply("PT_BACK_MZBL_COMMON_00002", "seqvalue", 9000000001L);
+            // the sequence comes back as a long even where it fits an int
+            Reply("PT_BACK_MZBL_COMMON_00002", "seqvalue", Newtonsoft.Json.Linq.JObject.Parse("{\"$type\":\"System.Int64, mscorlib\",\"$value\":123}"));
 
             ArrayList menu = PT_JHGNHBHandler.GetArrayListByJhgnhbDTO(new MenuFunctionExtDto());
             ArrayList depts = CommonHandler.getComboxList("BMMC00", "BMBH00", "BM_BMBM00", "where 1=1", "全部", "-1", 0);
@@ -392,7 +393,7 @@ namespace MedicalRecordCommon.Tests
             NameValueEntity dept = (NameValueEntity)depts[0];
             Assert.Equal(new[] { "内科", "" }, new[] { dept.Name, dept.Value });
             Assert.Equal("SEQ_YS_BLDP00", Sent("PT_BACK_MZBL_COMMON_00002", "seqname"));
-            Assert.Equal(9000000001L, seq);
+            Assert.Equal(123L, seq);
         }
 
         [Fact]
@@ -424,6 +425,17 @@ namespace MedicalRecordCommon.Tests
             finally
             {
                 TestBackEnd.SystemParameters();
+            }
+        }
+
+        [Fact]
+        public void WebApiPostsInARowEachGetTheirReply()
+        {
+            TestBackEnd.ReplyHttp("gateway.json", "{\"code\":\"0\"}");
+            for (int i = 0; i < 3; i++)
+            {
+                Assert.Equal("{\"code\":\"0\"}\r\n", CommonHandler.WebApiPostMethod(TestBackEnd.Url + "api/gateway", "{\"n\":" + i + "}"));
+                Assert.Equal("{\"n\":" + i + "}", TestBackEnd.Server.HttpRequests.Last().Body);
             }
         }
 

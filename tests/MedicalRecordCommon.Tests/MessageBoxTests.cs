@@ -1,5 +1,7 @@
 using System;
+using System.Drawing;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Exceptions;
 using Xunit;
@@ -11,7 +13,7 @@ namespace MedicalRecordCommon.Tests
         /// <summary>Runs act on the first open form of type T once the dialog shows.</summary>
         internal static void WhenShown<T>(Action<T> act) where T : Form
         {
-            Timer timer = new Timer { Interval = 50 };
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms)
@@ -32,12 +34,23 @@ namespace MedicalRecordCommon.Tests
             return form.Controls.Find(name, true)[0];
         }
 
+        /// <summary>Lets the screen catch up with the dialog.</summary>
+        private static void Settle()
+        {
+            for (int i = 0; i < 20; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
         [Fact]
         public void ShowOpensTheMessageWithItsDetailsAndLogsTheInfo()
         {
             string info = "detail " + Guid.NewGuid();
             string message = null, title = null, details = null;
             bool hiddenAtFirst = false, shownAfterClick = false, hasIcon = false;
+            int inkOnScreen = 0;
             WhenShown<FrmMessageBox>(form =>
             {
                 message = Find(form, "lblMsg").Text;
@@ -45,9 +58,24 @@ namespace MedicalRecordCommon.Tests
                 hasIcon = ((PictureBox)Find(form, "pic")).Image != null;
                 Control txtInfo = Find(form, "txtInfo");
                 hiddenAtFirst = !txtInfo.Visible;
+                Settle();
                 ((Button)Find(form, "btnInfo")).PerformClick();
                 shownAfterClick = txtInfo.Visible;
                 details = txtInfo.Text;
+                // the details are painted on screen, not only held by the text box
+                Settle();
+                Rectangle area = txtInfo.RectangleToScreen(txtInfo.ClientRectangle);
+                using (Bitmap shot = new Bitmap(area.Width, area.Height))
+                {
+                    using (Graphics g = Graphics.FromImage(shot))
+                    {
+                        g.CopyFromScreen(area.Location, Point.Empty, area.Size);
+                    }
+                    // the first line's left half: the text, not the scroll bar
+                    for (int x = 0; x < shot.Width / 2; x++)
+                        for (int y = 0; y < 20; y++)
+                            if (shot.GetPixel(x, y).GetBrightness() < 0.4f) inkOnScreen++;
+                }
                 ((Button)Find(form, "btnOk")).PerformClick();
             });
 
@@ -59,6 +87,7 @@ namespace MedicalRecordCommon.Tests
             Assert.True(hiddenAtFirst);
             Assert.True(shownAfterClick);
             Assert.Equal(info, details);
+            Assert.True(inkOnScreen > 0);
             string log = File.ReadAllText(Path.Combine(Application.StartupPath, "successlog.txt"), System.Text.Encoding.GetEncoding("gb2312"));
             Assert.Contains(info, log);
         }

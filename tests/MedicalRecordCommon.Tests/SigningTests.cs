@@ -106,13 +106,18 @@ namespace MedicalRecordCommon.Tests
             TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00011", new OutPutData());
             Assert.Equal("获取签名数据失败！", Assert.Throws<Exception>(() => handler.GetSignedData("55")).Message);
 
-            // A seal image already stored is updated (DZQM_00025), not inserted again.
+            // A seal image already stored is updated (DZQM_00025), not inserted again; none stored, it is inserted (DZQM_00018).
             byte[] seal = { 1, 2, 3 };
-            TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00017", TestBackEnd.Bean("Zs_ystpqmExtDTO", new ArrayList { new ActionExtDTO { YGBH00 = "1001" } }));
+            TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00017", TestBackEnd.Bean("ActionExtDTO", new ArrayList { new ActionExtDTO { YGBH00 = "1001" } }));
             TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00025", TestBackEnd.Bean("Integer", 1));
+            TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00018", TestBackEnd.Bean("Integer", 1));
             handler.BindImage(Convert.ToBase64String(seal), "1001");
             Assert.Equal("1001", ((ActionExtDTO)TestBackEnd.LastCall("OE_BACK_MZBL_DZQM_00017").Params["ActionExtDTO"]).YGBH00);
             Assert.Equal(seal, ((ActionDTO)TestBackEnd.LastCall("OE_BACK_MZBL_DZQM_00025").Params["ActionDTO"]).IMG000);
+            Assert.Null(TestBackEnd.LastCall("OE_BACK_MZBL_DZQM_00018"));
+            TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00017", TestBackEnd.Bean("ActionExtDTO", new ArrayList()));
+            handler.BindImage(Convert.ToBase64String(seal), "1002");
+            Assert.Equal("1002", ((ActionDTO)TestBackEnd.LastCall("OE_BACK_MZBL_DZQM_00018").Params["ActionDTO"]).YGBH00);
 
             TestBackEnd.Reply("OE_BACK_MZBL_DZQM_00005", TestBackEnd.Bean("Integer", 1));
             Assert.True(handler.UnBind("1001"));
@@ -206,9 +211,15 @@ namespace MedicalRecordCommon.Tests
                 string serial = null;
                 Assert.True(CALibrary.GetCertSerialNumber(ref serial));
                 Assert.Equal("1A2B3C4D", serial);
+                // A certificate without a serial fails even when the caller's variable held one.
+                Assert.False(CALibrary.GetCertSerialNumber(Convert.ToBase64String(Encoding.UTF8.GetBytes("CN=张医生")), ref serial));
+                Assert.Equal("", serial);
                 string signature = null;
                 Assert.True(handler.SignDataOnUsbKey(record, ref signature));
                 Assert.True(handler.IsComplete(record, signature));
+                // Signing the file leaves it closed, so it can be saved right after.
+                string fileSignature = null;
+                Assert.True(CALibrary.SignPathOnUsbKey(record, ref fileSignature));
                 File.AppendAllText(record, " ");
                 Assert.False(handler.IsComplete(record, signature));
 

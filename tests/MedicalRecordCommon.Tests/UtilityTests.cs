@@ -79,6 +79,8 @@ namespace MedicalRecordCommon.Tests
             Assert.Equal(3, OtherTool.CheckIDCard("99010519491231002X"));
             Assert.Equal(4, OtherTool.CheckIDCard("11010519491331002X"));
             Assert.Equal(5, OtherTool.CheckIDCard("110105194912310021"));
+            Assert.Equal(0, OtherTool.CheckIDCard("320106880516243"));
+            Assert.Equal(4, OtherTool.CheckIDCard("320106881316243"));
 
             string withDate = OtherTool.GetRandomNumber(3, true);
             Assert.Equal(17, withDate.Length);
@@ -188,6 +190,9 @@ namespace MedicalRecordCommon.Tests
                 TestBackEnd.SystemParameters("ZS_Observation", "x");
                 Exception ex = Assert.ThrowsAny<Exception>(() => SqlDateAccess.OpenConnection());
                 Assert.Equal("找不到配置文件！配置文件的正确路径为【" + Path.GetFullPath(Application.StartupPath + "/ShXhJySql.ini") + "】！", ex.Message);
+                // An unknown LIS has no file: the same error, with no path.
+                TestBackEnd.SystemParameters("ZS_Observation", "q");
+                Assert.Equal("找不到配置文件！配置文件的正确路径为【】！", Assert.ThrowsAny<Exception>(() => SqlDateAccess.OpenConnection()).Message);
             }
             finally
             {

@@ -217,6 +217,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Certificate
             // empty serial counts as a failure.
             int max = 5;
             StringBuilder cert = new StringBuilder(1024);
+            serialNumber = string.Empty;
             while (max > 0)
             {
                 // The buffer is reused across attempts, and each successful call overwrites
@@ -231,8 +232,6 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Certificate
                 }
                 max--;
             }
-            // Success rests only on serialNumber being non-empty, so a value the caller passed in
-            // and that was never overwritten also counts as success.
             if (string.IsNullOrEmpty(serialNumber))
             {
                 IsKeyOpen = false;
@@ -312,11 +311,12 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Certificate
             try
             {
                 //计算签名值
-                System.IO.StreamReader sr = new System.IO.StreamReader(path);
+                string doc;
                 // The whole file is read into memory and then re-encoded with the system ANSI code
                 // page, so the signed bytes depend on the machine's locale and not only on the
                 // file's bytes.
-                string doc = sr.ReadToEnd();
+                using (System.IO.StreamReader sr = new System.IO.StreamReader(path))
+                    doc = sr.ReadToEnd();
                 byte[] Certificate = System.Text.Encoding.Default.GetBytes(doc);
                 // The native signer expects Base64 input, so the text is encoded first, for
                 // example the bytes "AB" become "QUI=".

@@ -582,7 +582,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Certificate
                 httemp.Add(zsext.GetType().Name, zsext);
 
                 OutPutData outputdate = GetOutPutDataFromService.GetOutPutData("OE_BACK_MZBL_DZQM_00017", httemp);
-                ArrayList dataList = outputdate.BeanMap["Zs_ystpqmExtDTO"] as ArrayList;
+                ArrayList dataList = outputdate.BeanMap[zsext.GetType().Name] as ArrayList;
 
                 if (null != dataList && dataList.Count > 0)
                 {

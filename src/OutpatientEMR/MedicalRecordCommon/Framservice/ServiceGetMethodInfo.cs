@@ -91,6 +91,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.framservice
                     // Records the address that passed the test so that later failover logic knows
                     // the working server.
                     effectiveServerAddress = url;
+                    MzblSystemUtil.url = url;
                 }
                 else
                 {

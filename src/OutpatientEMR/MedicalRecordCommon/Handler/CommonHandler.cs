@@ -705,7 +705,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler
             Stream s = response.GetResponseStream();
             string StrDate = "";
             string strValue = "";
-            StreamReader Reader = new StreamReader(s, Encoding.UTF8);
+            using (StreamReader Reader = new StreamReader(s, Encoding.UTF8))
             while ((StrDate = Reader.ReadLine()) != null)
             {
                 strValue += StrDate + "\r\n";

@@ -34,7 +34,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util
         public static int urlSize = 3;
 
         /// <summary>
-        /// 当前使用的服务器地址（完整的服务地址），由 GetUrl 读取
+        /// 当前使用的服务器地址（完整的服务地址），由 GetUrl 读取，服务器通过连接测试时改为该服务器
         /// </summary>
         public static string url;
 

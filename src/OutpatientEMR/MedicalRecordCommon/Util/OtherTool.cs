@@ -473,7 +473,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util
             // against the current date.
             string birth = idNumber.Substring(6, 6).Insert(4, "-").Insert(2, "-");
             DateTime time = new DateTime();
-            if (DateTime.TryParse(birth, out time) == false)
+            if (DateTime.TryParseExact(birth, "yy-MM-dd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out time) == false)
             {
                 return 4;//4代表出生日期错误
             }

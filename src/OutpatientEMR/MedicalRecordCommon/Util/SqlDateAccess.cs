@@ -162,7 +162,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util
             {
                 if (!ExistIniFile(filePath))
                 {
-                    throw new Exception("找不到配置文件！配置文件的正确路径为【" + Path.GetFullPath(filePath) + "】！");
+                    throw new Exception("找不到配置文件！配置文件的正确路径为【" + (filePath == "" ? "" : Path.GetFullPath(filePath)) + "】！");
                 }
                 else
                 {

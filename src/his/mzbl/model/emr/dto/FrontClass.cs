@@ -18,6 +18,7 @@ namespace com.obvivio.his.mzbl.model.emr.dto
          private ArrayList dataList;
          private OutPutData outputData;
          private ArrayList fieldValueList;
+         private string fieldValueName;
          public OutPutData OutputData
          {
              get { return outputData; }
@@ -41,9 +42,8 @@ namespace com.obvivio.his.mzbl.model.emr.dto
         //根据字段取得某一个列
          public ArrayList GetArrayListByFieldName(string fieldName)
          {
-             // Once filled, the cached list is returned for any field name, so a later call with a
-             // different name still gets the first column asked for.
-             if (fieldValueList != null && fieldValueList.Count > 0)
+             // Once filled, the cached list is returned while the same field name is asked for.
+             if (fieldValueList != null && fieldValueList.Count > 0 && fieldName == fieldValueName)
              {
                  return fieldValueList;
              }
@@ -55,8 +55,8 @@ namespace com.obvivio.his.mzbl.model.emr.dto
                      return null;
                  else
                  {
-                     if (fieldValueList == null)
-                         fieldValueList = new ArrayList();
+                     fieldValueList = new ArrayList();
+                     fieldValueName = fieldName;
                      string str = "";
                      // Each row must be a string array laid out in the same column order as
                      // Enfieldname.
