@@ -9,7 +9,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Constants
         /// <summary>
         /// 年月日 时分秒
         /// </summary>
-        public const string DATE_AND_SECOND = "yyyyMMdd hh:mm:ss";
+        public const string DATE_AND_SECOND = "yyyyMMdd HH:mm:ss";
 
         /// <summary>
         /// 年月日 时分秒
