@@ -432,6 +432,16 @@ namespace MedicalRecordCommon.Tests
                 Dialogs.Raise(tree, "OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, at.X + 2, at.Y + 2, 0));
                 ToolStripMenuItem show = Dialogs.Field<ToolStripMenuItem>(panel, "tsShow");
                 show.PerformClick();
+
+                // A host that listens to the selection only: a right-click offers neither item.
+                CaseTreePanel bare = new CaseTreePanel();
+                host.Controls.Add(bare);
+                bare.SelectedChanged += (s, e) => { };
+                bare.SetCaseNode(doc.DocumentElement);
+                TreeView bareTree = Dialogs.Field<TreeView>(bare, "treeView1");
+                at = bareTree.Nodes[0].Bounds;
+                Dialogs.Raise(bareTree, "OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, at.X + 2, at.Y + 2, 0));
+                Assert.False(Dialogs.Field<ToolStripMenuItem>(bare, "tsShow").Available || Dialogs.Field<ToolStripMenuItem>(bare, "tsHide").Available);
                 host.Close();
             }
             Assert.Equal(new[] { "selected Section", "selected NewCtrl", "flag 体温", "set 体温 1" }, events);

@@ -197,7 +197,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.NsOfficeCommon
         {
             try
             {
-                if (this.IsActiveEvent)
+                if (this.IsActiveEvent && this.SelectedChanged != null)
                 {
                     this.SelectedChanged(sender, e);
                 }
@@ -247,7 +247,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.NsOfficeCommon
                 if (nd != null)
                 {
                     this.treeView1.SelectedNode = nd;
-                    String showHideFlag = this.GetNodeShowHideFlag(nd);
+                    String showHideFlag = this.GetNodeShowHideFlag != null ? this.GetNodeShowHideFlag(nd) : null;
                     if (showHideFlag == null)
                     {
                         this.tsShow.Visible = false;
@@ -281,7 +281,8 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.NsOfficeCommon
             if (nd == null)
                 return;
             // "1" is the shown flag, so the next right-click on this node offers Hide.
-            this.SetShowHideNode(nd, "1");
+            if (this.SetShowHideNode != null)
+                this.SetShowHideNode(nd, "1");
         }
 
         private void tsHide_Click(object sender, EventArgs e)
@@ -290,7 +291,8 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.NsOfficeCommon
             if (nd == null)
                 return;
             // "0" is the hidden flag, so the next right-click on this node offers Show.
-            this.SetShowHideNode(nd, "0");
+            if (this.SetShowHideNode != null)
+                this.SetShowHideNode(nd, "0");
         }
 
         /// <summary>
