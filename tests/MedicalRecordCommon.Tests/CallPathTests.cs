@@ -388,7 +388,10 @@ namespace MedicalRecordCommon.Tests
             SystemParameterDTO updated = (SystemParameterDTO)TestBackEnd.LastCall("PT_BACK_MZBL_XTCS00_00003").Params["SystemParameterDTO"];
             Assert.Equal(new[] { "CALLPATH_P", "1" }, new[] { updated.Name00, updated.Value0 });
 
+            // The back end may answer with no BeanMap: that is no result, not an error.
+            TestBackEnd.Reply("OE_BACK_MZBL_XTCSSZ_00001", new OutPutData { BeanMap = null });
             new SystemHandler().addSystemPatameters("CALLPATH_P", "2", "Y", "分类", "备注", "OE");
+            TestBackEnd.Reply("OE_BACK_MZBL_XTCSSZ_00001", new OutPutData());
             SystemParameterDTO added = (SystemParameterDTO)TestBackEnd.LastCall("OE_BACK_MZBL_XTCSSZ_00001").Params["SystemParameterDTO"];
             Assert.Equal(new[] { "CALLPATH_P", "2", "Y", "分类", "备注" }, new[] { added.Name00, added.Value0, added.Flag00, added.Category, added.Remark });
 

@@ -262,9 +262,9 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Sevicetransfer
 
             OutPutData outputData = GetOutPutData(functionId, paramsHt);
             Object list = null;
-            if (outputData != null)
+            if (outputData != null && outputData.BeanMap != null)
             {
-                // No null check on BeanMap here, unlike getObjectFromCall.
+                // A missing BeanMap returns null, as in getObjectFromCall.
                 list = outputData.BeanMap[key];
             }
             return list;
@@ -283,7 +283,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Sevicetransfer
 
             OutPutData outputData = GetOutPutData(functionId, paramsHt);
             Object list = null;
-            if (outputData != null)
+            if (outputData != null && outputData.BeanMap != null)
             {
                 list = outputData.BeanMap[outObjectName];
             }
