@@ -6,6 +6,7 @@ using System.Net.Sockets;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using System.Xml;
 using com.obvivio.his.mzbl.model.emr.dto;
 using com.obvivio.his.mzbl.model.emr.ext;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util;
@@ -81,6 +82,10 @@ namespace MedicalRecordCommon.Tests
             Assert.Equal(5, OtherTool.CheckIDCard("110105194912310021"));
             Assert.Equal(0, OtherTool.CheckIDCard("320106880516243"));
             Assert.Equal(4, OtherTool.CheckIDCard("320106881316243"));
+
+            XmlDocument declared = new XmlDocument();
+            declared.LoadXml("<?xml version=\"1.0\" encoding=\"UTF-8\"?><blzl>发热</blzl>");
+            Assert.Equal("<?xml version=\"1.0\"?><blzl>发热</blzl>", OtherTool.ConvertXmlToString(ref declared));
 
             string withDate = OtherTool.GetRandomNumber(3, true);
             Assert.Equal(17, withDate.Length);

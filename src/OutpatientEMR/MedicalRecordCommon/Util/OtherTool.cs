@@ -206,7 +206,8 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util
             MemoryStream stream = new MemoryStream();
             // A null encoding makes the writer emit UTF-8, which matches the reader below.
             XmlTextWriter writer = new XmlTextWriter(stream, null);
-            writer.WriteProcessingInstruction("xml", "version=\"1.0\" encoding=\"UTF-8\"");
+            if (!(doc.FirstChild is XmlDeclaration))
+                writer.WriteProcessingInstruction("xml", "version=\"1.0\" encoding=\"UTF-8\"");
             doc.Save(writer);
             StreamReader sr = new StreamReader(stream, System.Text.Encoding.UTF8);
             // The stream must be rewound after Save, or ReadToEnd returns nothing.
