@@ -110,6 +110,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util
                 {
                     connection.Close();
                     connection.Dispose();
+                    connection = null;
                 }
             }
             catch (Exception ex)
@@ -220,7 +221,11 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util
         /// <returns>返回查询结果</returns>
         public static DataSet ExecuteDataSet(string queryString)
         {
-            // Uses the shared command, which is null until GetDbCommand or OpenConnection has run.
+            if (connection == null)
+            {
+                OpenConnection();
+            }
+            // With no connection, OpenConnection runs first and builds the shared command.
             command.CommandText = queryString;
             command.CommandType = CommandType.Text;
             // Clears leftover parameters from earlier calls on the shared command; the query text
@@ -230,7 +235,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util
             DataSet dataSet = new DataSet();
             try
             {
-                // Only a closed connection is reopened; Open fails on one that has been disposed.
+                // Only a closed connection is reopened; CloseConnection drops a disposed one.
                 if (connection.State == ConnectionState.Closed)
                 {
                     connection.Open();
