@@ -89,10 +89,9 @@ namespace com.obvivio.his.mzbl.model.common
         public void setDataList(ArrayList dataList)
         {
             this.dataList = dataList;
-            // Capacity is the allocated size, not the number of items. For example, an ArrayList
-            // of 5 items often has capacity 8, so rsCount can exceed the real count. A null
+            // Count is the number of items held, not the allocated capacity. A null
             // dataList throws NullReferenceException.
-            rsCount = dataList.Capacity;
+            rsCount = dataList.Count;
         }
 
         /// <summary>
