@@ -7,6 +7,7 @@ namespace com.obvivio.his.mzbl.model.emr.ext
 	/// 描述: 
     /// 处方表head
 	/// </summary>	
+	[Serializable]
 	public class PrescriptionExtDTO : com.obvivio.his.mzbl.model.emr.dto.PrescriptionDTO
     {
         /// <summary>

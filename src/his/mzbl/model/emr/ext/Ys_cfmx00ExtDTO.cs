@@ -9,6 +9,7 @@ namespace com.obvivio.his.mzbl.model.emr.ext
     /// Despite the file it lives in, this type is the prescription line extension. It holds
     /// parameter-name constants plus extra display and query fields.
     /// </summary>
+    [Serializable]
     public class Ys_cfmx00ExtDTO : Ys_cfmx00DTO
     {
         /// <summary>
