@@ -133,21 +133,21 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Framservice
                 throw new ServiceException(he);
             }
 
-            bool flag = false;
+            bool effectiveAddressWorks = false;
             if (ServiceGetMethodInfo.effectiveServerAddress != null && !"".Equals(ServiceGetMethodInfo.effectiveServerAddress))
             {
                 try
                 {
                     ServiceGetMethodInfo.ServiceHessianMethodCallForTestConnect(ServiceGetMethodInfo.effectiveServerAddress);
-                    flag = true;
+                    effectiveAddressWorks = true;
                 }
                 catch (Exception e)
                 {
-                    flag = false;
+                    effectiveAddressWorks = false;
                 }
             }
 
-            if (!flag)
+            if (!effectiveAddressWorks)
             {
                 int count1 = reFindOtherServer();
                 if (count1 == MzblSystemUtil.urlSize)

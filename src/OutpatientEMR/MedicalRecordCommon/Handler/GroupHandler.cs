@@ -35,8 +35,8 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler{
 				return null;
 			} catch (ServiceException ex) {
 				throw ex;
-			} catch (Exception ex2) {
-				throw ex2;
+			} catch (Exception ex) {
+				throw ex;
 			}
 		}
 		

@@ -17,7 +17,6 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler{
 		public Dictionary<string, string> GetSystemPatameters(string medicalSystemCode)
 		{
 			Dictionary<string, string> dictionary = new Dictionary<string, string>();
-			Dictionary<string, string> result;
 			try
 			{
 				SystemParameterExtDTO systemParameterExtDTO = new SystemParameterExtDTO();
@@ -61,20 +60,19 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler{
 			{
 				throw ex;
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
 				// Matching on the message text works only while the runtime reports that error
 				// with this wording; the dialog tells the user the application service could not
 				// be reached, and the exception is still rethrown.
-				if (ex2.Message.Contains("索引超出范围"))
+				if (ex.Message.Contains("索引超出范围"))
 				{
-					MessageBoxX.Show("应用服务请求连接失败，请联系信息科确认！", ex2.Message, "登陆", MessageBoxIconX.Info);
+					MessageBoxX.Show("应用服务请求连接失败，请联系信息科确认！", ex.Message, "登陆", MessageBoxIconX.Info);
 				}
-				// throw ex2 resets the stack trace to this line.
-				throw ex2;
+				// throw ex resets the stack trace to this line.
+				throw ex;
 			}
-			result = dictionary;
-			return result;
+			return dictionary;
 		}
 		public void updateSystemPatameters(string name00, string value0)
 		{
@@ -89,9 +87,9 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler{
 			{
 				throw ex;
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				throw ex2;
+				throw ex;
 			}
 		}
 		/// <summary>
@@ -113,9 +111,9 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler{
 			{
 				throw ex;
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				throw ex2;
+				throw ex;
 			}
 		}
 		public Dictionary<string, string> GetSystemUserPatameters(string userId)
@@ -126,7 +124,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler{
 				UserParameterDTO userParameterDTO = new UserParameterDTO();
 				// int.Parse throws on a null, empty or non-numeric userId, or one outside int
 				// range, before any service call.
-				userParameterDTO.Ygbh00 = new int?(int.Parse(userId));
+				userParameterDTO.Ygbh00 = int.Parse(userId);
 				// This uses the same service code as addSystemPatameters, with a user DTO instead
 				// of a system one.
 				object selectObject = GetOutPutDataFromService.GetSelectObject("OE_BACK_MZBL_XTCSSZ_00001", userParameterDTO);
@@ -155,7 +153,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler{
 			try
 			{
 				UserParameterExtDTO userParameterExtDTO = new UserParameterExtDTO();
-				userParameterExtDTO.Ygbh00 = new int?(int.Parse(userId));
+				userParameterExtDTO.Ygbh00 = int.Parse(userId);
 				userParameterExtDTO.Hzsrf0 = hzsrf0;
 				userParameterExtDTO.Fzsrf0 = fzsrf0;
 				userParameterExtDTO.Rtnrum = rtnrum;
@@ -166,9 +164,9 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler{
 			{
 				throw ex;
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				throw ex2;
+				throw ex;
 			}
 		}
 		public static void saveOtherParamers(string name0, string value0, string userId, string bz0000)
@@ -176,7 +174,7 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler{
 			try
 			{
 				UserParameterDTO userParameterDTO = new UserParameterDTO();
-				userParameterDTO.Ygbh00 = new int?(int.Parse(userId));
+				userParameterDTO.Ygbh00 = int.Parse(userId);
 				userParameterDTO.Name00 = name0;
 				userParameterDTO.Value0 = value0;
 				userParameterDTO.Bz0000 = bz0000;
@@ -186,9 +184,9 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler{
 			{
 				throw ex;
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				throw ex2;
+				throw ex;
 			}
 		}
 	}
