@@ -807,11 +807,8 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler
                 // Only the first row is used; null is returned when no record matches the id.
                 if (returnDTO != null && ((ArrayList)returnDTO).Count > 0)
                 {
-                    Ys_mzblwsExtDTO ddd = ((ArrayList)returnDTO)[0] as Ys_mzblwsExtDTO;
-                    LockEntity temp = new LockEntity();
-                    // The LockEntity created above is replaced by the copied one.
-                    temp = OtherTool.SetProperties<Ys_mzblwsExtDTO, LockEntity>(ddd);
-                    return temp;
+                    Ys_mzblwsExtDTO record = ((ArrayList)returnDTO)[0] as Ys_mzblwsExtDTO;
+                    return OtherTool.SetProperties<Ys_mzblwsExtDTO, LockEntity>(record);
                 }
                 else
                 {
