@@ -8,6 +8,8 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using com.obvivio.his.mzbl.model.common;
 using com.obvivio.his.mzbl.model.dto;
@@ -242,6 +244,19 @@ namespace MedicalRecordCommon.Tests
                 ConnectServerHLogic.FindServerWhenLogin_Mode1();
                 asked = (ServerAddressDispatchExtDTO)TestBackEnd.LastCall("PT_BACK_MZBL_FWQDZFF_00001").Params["ServerAddressDispatchExtDTO"];
                 Assert.Equal(TestBackEnd.Url, asked.CurUseAddress);
+
+                // at login a dispatched address that fails is left out of the next request
+                TestBackEnd.Reply("PT_BACK_MZBL_FWQDZFF_00001", TestBackEnd.Bean("ServerAddressDispatchExtDTO", new ServerAddressDispatchExtDTO { ResAddress = down }));
+                int asks = CallCount(TestBackEnd.Server, "PT_BACK_MZBL_FWQDZFF_00001");
+                Task answerB = Task.Run(() =>
+                {
+                    SpinWait.SpinUntil(() => CallCount(TestBackEnd.Server, "PT_BACK_MZBL_FWQDZFF_00001") > asks, 10000);
+                    TestBackEnd.Reply("PT_BACK_MZBL_FWQDZFF_00001", TestBackEnd.Bean("ServerAddressDispatchExtDTO", new ServerAddressDispatchExtDTO { ResAddress = bUrl }));
+                });
+                ConnectServerHLogic.FindServerWhenLogin_Mode1();
+                answerB.Wait();
+                asked = (ServerAddressDispatchExtDTO)TestBackEnd.LastCall("PT_BACK_MZBL_FWQDZFF_00001").Params["ServerAddressDispatchExtDTO"];
+                Assert.Contains(down, asked.RemoveAddressList.Cast<string>());
 
                 // at login with no server configured, the dispatcher is asked through the current one
                 File.WriteAllText(IniPath, "[SERVER-URL]\r\nMODE=1\r\n");

@@ -88,19 +88,24 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Framservice
 
         /// <summary>
         /// Mode "1" only: checks the configured servers, asks the dispatcher for an address and
-        /// tests it. On failure it starts the whole search over, with no depth limit.
+        /// tests it. On failure it starts the search over with that address in the removal list,
+        /// until the dispatcher has none left.
         /// </summary>
-        public static void FindServerWhenLogin_Mode1()
+        public static void FindServerWhenLogin_Mode1(ServerAddressDispatchExtDTO dispatchBean = null)
         {
             if (!"1".Equals(MzblSystemUtil.GetServerAddressMode()))
                 return;
 
             _findUrlWhenLogicConnectOver();
 
-            ServerAddressDispatchExtDTO dispatchBean = new ServerAddressDispatchExtDTO();
-            dispatchBean.ClientAllowAddressList = MzblSystemUtil.GetServerUrls();
-            dispatchBean.ClientIp = MzblSystemUtil.getIp();
-            dispatchBean.ClientMac = MzblSystemUtil.getMac();
+            // Recursive calls pass the same bean so removed addresses add up.
+            if (dispatchBean == null)
+            {
+                dispatchBean = new ServerAddressDispatchExtDTO();
+                dispatchBean.ClientAllowAddressList = MzblSystemUtil.GetServerUrls();
+                dispatchBean.ClientIp = MzblSystemUtil.getIp();
+                dispatchBean.ClientMac = MzblSystemUtil.getMac();
+            }
             dispatchBean.CurUseAddress = MzblSystemUtil.url;
 
             ServerAddressDispatchExtDTO rtnBean = ServerAddressDispatchManager.getInstance().getDispatchServerAddress(dispatchBean);
@@ -112,7 +117,14 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Framservice
             }
             catch (Exception e1)
             {
-                FindServerWhenLogin_Mode1();
+                // The dispatcher had no address to give: stop with the connection error.
+                if (urlStr == null || urlStr == "")
+                {
+                    throw new Exception("连接服务器失败，请检查您的网络和所配置的服务器是否正确！");
+                }
+                dispatchBean.RemoveAddressList = rtnBean.ResRemoveAddressList ?? new ArrayList();
+                dispatchBean.RemoveAddressList.Add(urlStr);
+                FindServerWhenLogin_Mode1(dispatchBean);
             }
 
             // Cleared so later failover does not reuse an address left from before login.
