@@ -323,25 +323,31 @@ namespace MedicalRecordCommon.Tests
             Assert.Equal("二院", table.Rows[1]["MC0000"]);
             Assert.Equal("select YYID00, MC0000 from XT_YYXX00", TestBackEnd.LastCall("PT_BACK_COMMON_QUERY_MZBL").Params["sql"]);
 
-            DataSet set = OracleDataAccess.ExecuteDataSet("select * from XT_YYXX00 where YYID00=:ID and MC0000=:MC",
-                new DbParameter[] { new OracleParameter(":MC", "一院"), new OracleParameter(":ID", "1001") });
+            // a name that begins another (ID, ID_CARD) binds only its own placeholder
+            DataSet set = OracleDataAccess.ExecuteDataSet("select * from XT_YYXX00 where YYID00=:ID and MC0000=:MC and SFZH00=:ID_CARD",
+                new DbParameter[] { new OracleParameter(":MC", "一院"), new OracleParameter(":ID", "1001"), new OracleParameter(":ID_CARD", "350102") });
             Assert.Equal(2, set.Tables[0].Rows.Count);
             HisCall query = TestBackEnd.LastCall("PT_BACK_COMMON_QUERY_MZBL");
-            Assert.Equal("select * from XT_YYXX00 where YYID00=? and MC0000=?", query.Params["sql"]);
-            Assert.Equal(new object[] { "1001", "一院" }, ((ArrayList)query.Params["paras"]).ToArray());
+            Assert.Equal("select * from XT_YYXX00 where YYID00=? and MC0000=? and SFZH00=?", query.Params["sql"]);
+            Assert.Equal(new object[] { "1001", "一院", "350102" }, ((ArrayList)query.Params["paras"]).ToArray());
 
             Assert.Equal(1, OracleDataAccess.ExecuteNoneQuery("update YS_MZBLWS set BCWJMC=:WJMC00 where WSID00=:WSID00",
                 new DbParameter[] { new OracleParameter(":WSID00", 5), new OracleParameter(":WJMC00", "a.odt") }));
             HisCall update = TestBackEnd.LastCall("PT_BACK_COMMON_UPDATE_MZBL");
             Assert.Equal(new object[] { "update YS_MZBLWS set BCWJMC=? where WSID00=?" }, ((ArrayList)update.Params["sqlList"]).ToArray());
             Assert.Equal(new object[] { "a.odt", 5 }, ((ArrayList)((ArrayList)update.Params["paraList"])[0]).ToArray());
-
-            Assert.True(OracleDataAccess.ExecuteTransaction(new ArrayList { "delete from A where ID=:ID", "delete from B" },
-                new List<Dictionary<string, object>> { new Dictionary<string, object> { { "ID", 3 } }, new Dictionary<string, object>() }));
+            OracleDataAccess.ExecuteNoneQuery("update P set SFZH00=:ID_CARD where ID=:ID",
+                new DbParameter[] { new OracleParameter(":ID", 7), new OracleParameter(":ID_CARD", "350102") });
             update = TestBackEnd.LastCall("PT_BACK_COMMON_UPDATE_MZBL");
-            Assert.Equal(new object[] { "delete from A where ID=?", "delete from B" }, ((ArrayList)update.Params["sqlList"]).ToArray());
+            Assert.Equal(new object[] { "update P set SFZH00=? where ID=?" }, ((ArrayList)update.Params["sqlList"]).ToArray());
+            Assert.Equal(new object[] { "350102", 7 }, ((ArrayList)((ArrayList)update.Params["paraList"])[0]).ToArray());
+
+            Assert.True(OracleDataAccess.ExecuteTransaction(new ArrayList { "delete from A where ID_CARD=:ID_CARD and ID=:ID", "delete from B" },
+                new List<Dictionary<string, object>> { new Dictionary<string, object> { { "ID", 3 }, { "ID_CARD", "350102" } }, new Dictionary<string, object>() }));
+            update = TestBackEnd.LastCall("PT_BACK_COMMON_UPDATE_MZBL");
+            Assert.Equal(new object[] { "delete from A where ID_CARD=? and ID=?", "delete from B" }, ((ArrayList)update.Params["sqlList"]).ToArray());
             ArrayList paraList = (ArrayList)update.Params["paraList"];
-            Assert.Equal(new object[] { "3" }, ((ArrayList)paraList[0]).ToArray());
+            Assert.Equal(new object[] { "350102", "3" }, ((ArrayList)paraList[0]).ToArray());
             Assert.Empty((ArrayList)paraList[1]);
         }
 

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.Data.OracleClient;
+using System.Text.RegularExpressions;
 using com.obvivio.his.mzbl.model.common;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Constants;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Sevicetransfer;
@@ -302,13 +303,13 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util{
 				{
 					// ParameterName is expected to carry a one-character prefix such as ':', which
 					// Substring(1) drops before matching. An empty name would throw here.
-					if(param.StartsWith(item.ParameterName.Substring(1)))
+					// A name matches only as a whole word, so ":p1" leaves ":p10" alone.
+					if(Regex.IsMatch(param,"^"+Regex.Escape(item.ParameterName.Substring(1))+@"(?!\w)"))
 					{
 						paras.Add(item.Value);
-						// Replace changes every occurrence of the name, and a name that is a
-						// prefix of another (":p1" in ":p10") damages the longer one. Values are
-						// added once per placeholder in the order they appear.
-						queryString=queryString.Replace(item.ParameterName,"?");
+						// Every occurrence of the name is replaced. Values are added once per
+						// placeholder in the order they appear.
+						queryString=Regex.Replace(queryString,Regex.Escape(item.ParameterName)+@"(?!\w)","?");
 						break;
 					}
 				}
@@ -335,10 +336,10 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util{
 				string param=parastr[i];
 				foreach(DbParameter item in parameters)
 				{
-					if(param.StartsWith(item.ParameterName.Substring(1)))
+					if(Regex.IsMatch(param,"^"+Regex.Escape(item.ParameterName.Substring(1))+@"(?!\w)"))
 					{
 						paras.Add(item.Value);
-						queryString=queryString.Replace(item.ParameterName,"?");
+						queryString=Regex.Replace(queryString,Regex.Escape(item.ParameterName)+@"(?!\w)","?");
 						break;
 					}
 				}
@@ -388,11 +389,11 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util{
                     {
                         // Dictionary keys are given without the ':' prefix, and every value is
                         // sent as a string, with null sent as "".
-                        if (param.StartsWith(key))
+                        if (Regex.IsMatch(param, "^" + Regex.Escape(key) + @"(?!\w)"))
                         {
                             String tr = "" + parameters[key];
                             parasList.Add(tr);
-                            sqlt = sqlt.Replace(":" + key, "?");
+                            sqlt = Regex.Replace(sqlt, Regex.Escape(":" + key) + @"(?!\w)", "?");
                             break;
                         }
                     }
