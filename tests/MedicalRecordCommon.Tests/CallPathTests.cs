@@ -311,16 +311,18 @@ namespace MedicalRecordCommon.Tests
         public void OracleDataAccessSendsSqlWithPositionalParametersAndReadsRsData()
         {
             RsData rs = new RsData();
-            rs.setEnFieldName(new[] { "YYID00", "MC0000" });
-            rs.setFieldType(new[] { "1", "1" });
-            rs.setDataList(new ArrayList { new object[] { "1001", "一院" }, new object[] { "1002", "二院" } });
+            rs.setEnFieldName(new[] { "YYID00", "MC0000", "YYID00" });
+            rs.setFieldType(new[] { "1", "1", "1" });
+            rs.setDataList(new ArrayList { new object[] { "1001", "一院", "2001" }, new object[] { "1002", "二院", "2002" } });
             OutPutData reply = new OutPutData();
             reply.setDataList(new ArrayList { rs });
             TestBackEnd.Reply("PT_BACK_COMMON_QUERY_MZBL", reply);
 
             DataTable table = OracleDataAccess.Query("select YYID00, MC0000 from XT_YYXX00", null);
-            Assert.Equal(new[] { "YYID00", "MC0000" }, table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            // a repeated column name (a join's two ids) keeps its own column
+            Assert.Equal(new[] { "YYID00", "MC0000", "YYID001" }, table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
             Assert.Equal("二院", table.Rows[1]["MC0000"]);
+            Assert.Equal("2002", table.Rows[1]["YYID001"]);
             Assert.Equal("select YYID00, MC0000 from XT_YYXX00", TestBackEnd.LastCall("PT_BACK_COMMON_QUERY_MZBL").Params["sql"]);
 
             // a name that begins another (ID, ID_CARD) binds only its own placeholder

@@ -422,12 +422,12 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util{
 					{
 					for(int i=0;i<enfieldNames.Length;i++)
 						{
-						// Duplicate column names are skipped, so later values are written by
-						// position into the wrong column.
-						if(!table.Columns.Contains(enfieldNames[i]))
-							{
+						// A repeated column name gets a number (ID, ID1), as DataAdapter.Fill names
+						// them, so each value keeps its own column.
 						   		DataColumn column=new DataColumn();
 						    	column.ColumnName=enfieldNames[i];
+						    	for(int n=1;table.Columns.Contains(column.ColumnName);n++)
+						    		column.ColumnName=enfieldNames[i]+n;
 						    	// Type code "2" marks binary columns; every other column keeps
 						    	// DataColumn's default string type.
 						    	if(fieldTypes[i]=="2")
@@ -435,7 +435,6 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util{
 						    		column.DataType=typeof(byte[]);
 						    		}
 						    	table.Columns.Add(column);
-							}
 						}
 						
 					}
