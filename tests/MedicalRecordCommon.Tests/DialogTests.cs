@@ -220,6 +220,9 @@ namespace MedicalRecordCommon.Tests
             {
                 TreeView tree = Dialogs.Field<TreeView>(f, "trvKnowledge");
                 tree.SelectedNode = tree.Nodes[0].Nodes[0];
+                // a right-click on empty space clears the selection; the chosen node stays the target
+                Dialogs.Raise(tree, "OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, 2, tree.ClientSize.Height - 2, 0));
+                Assert.Null(tree.SelectedNode);
                 Dialogs.Field<TextBox>(f, "txtKnowledgeName").Text = "高血压2级";
                 Button save = Dialogs.Field<Button>(f, "btnSave");
                 save.PerformClick();
@@ -227,6 +230,7 @@ namespace MedicalRecordCommon.Tests
                 boxesAfterFailure = driver.Boxes.ToList();
                 TestBackEnd.Reply("OE_BACK_MZBL_ZSKWH000_00007", new OutPutData());
                 save.PerformClick();
+                if (f.Visible) f.Close();
             });
             using (driver)
             using (FrmSetKnowledge form = new FrmSetKnowledge(content, "12", "34"))

@@ -177,18 +177,18 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.NsOfficeCommon
                 }
                 else
                 {
-                    if (trvKnowledge.SelectedNode.Name.Contains("部门"))
+                    if (showNode.Name.Contains("部门"))
                     {//部门类别只拿第一个类别
                         // Only the first category returned for the department is used; an empty
                         // result throws ArgumentOutOfRangeException, which is shown and logged
                         // below.
-                        Ys_zskfl0DTO category = (Ys_zskfl0DTO)knowledgeHandler.GetCategoryList("", mbgs00.ToString(), userId, trvKnowledge.SelectedNode.Tag.ToString(),zsklb0,"1")[0];
+                        Ys_zskfl0DTO category = (Ys_zskfl0DTO)knowledgeHandler.GetCategoryList("", mbgs00.ToString(), userId, showNode.Tag.ToString(),zsklb0,"1")[0];
                         knowlege.Lbid00 = category.Lbid00;
                     }
                     else
                     {
                         // A plain category node's Name is its category id.
-                        knowlege.Lbid00 = int.Parse(trvKnowledge.SelectedNode.Name);
+                        knowlege.Lbid00 = int.Parse(showNode.Name);
                     }
                 }
                 knowlege.Mc0000 = txtKnowledgeName.Text;
