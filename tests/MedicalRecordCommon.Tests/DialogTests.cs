@@ -379,7 +379,8 @@ namespace MedicalRecordCommon.Tests
                 "insert into BM_ZYJB00 values ('内科'),('外科');" +
                 "create table vw_bm_zyjbzd_mzdzbl (JBMC00 text, JBBH00 text, PYSM00 text, WBSM00 text, lbmc00 text, lbbz00 text);" +
                 "insert into vw_bm_zyjbzd_mzdzbl values ('感冒','BNW010','GM','DJ','内科','0'),('咳嗽','BNF010','KS','KK','内科','0'),('疮疡','BWP010','CY','UU','外科','0');" +
-                "create table VW_XT_CYJBBM (icd900 text, ksbmbh text, SFKSCY text, plxh00 int);", () =>
+                "create table VW_XT_CYJBBM (icd900 text, ksbmbh text, SFKSCY text, plxh00 int);" +
+                "insert into VW_XT_CYJBBM values ('BNF010','703','N',1);", () =>
             {
                 string[] categories = null, listed = null;
                 using (new DialogDriver<FrmDiagnoses_Zy>(f =>
@@ -395,12 +396,28 @@ namespace MedicalRecordCommon.Tests
                 }))
                 using (FrmDiagnoses_Zy form = new FrmDiagnoses_Zy("702", "34"))
                 {
+                    Dialogs.WaitFor(form, "backgroundWorker1");
                     form.ShowDialog();
                     Assert.Equal(new[] { "内科", "外科" }, categories);
                     Assert.Equal(new[] { "感冒", "咳嗽" }, listed);
                     Assert.Equal("1", form.flage00);
                     Assert.Equal("咳嗽", form.jbmc00);
                     Assert.Equal("BNF010", form.jbbh00);
+                }
+
+                // in continue mode too, the personal filter lists this doctor's own diagnoses
+                using (new DialogDriver<FrmDiagnoses_Zy>(f =>
+                {
+                    Dialogs.WaitFor(f, "backgroundWorker1");
+                    Dialogs.Field<CheckBox>(f, "cbGrcy").Checked = true;
+                    listed = Dialogs.Field<DataGridView>(f, "dataGridViewX1").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["JBMC002"].Value).ToArray();
+                    f.Close();
+                }))
+                using (FrmDiagnoses_Zy form = new FrmDiagnoses_Zy("703", "34", true))
+                {
+                    Dialogs.WaitFor(form, "backgroundWorker1");
+                    form.ShowDialog();
+                    Assert.Equal(new[] { "咳嗽" }, listed);
                 }
             });
         }

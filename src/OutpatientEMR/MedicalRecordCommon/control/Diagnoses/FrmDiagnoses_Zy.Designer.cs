@@ -963,10 +963,12 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.control.Diagnoses
 
         
         //新增确定继续判断
-        public FrmDiagnoses_Zy(bool OkContinueVisible)
+        public FrmDiagnoses_Zy(string ygbh00, string bmbh00, bool OkContinueVisible)
         {
             InitializeComponent();
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
+            userid = Convert.ToInt32(ygbh00);
+            deptid = Convert.ToInt32(bmbh00);
             this.backgroundWorker1.RunWorkerAsync();
             this.OkContinueVisible = OkContinueVisible;
             //假设显示
