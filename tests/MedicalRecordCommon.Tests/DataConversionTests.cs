@@ -24,6 +24,10 @@ namespace MedicalRecordCommon.Tests
             Assert.Equal(new[] { "BRID00", "BRXM00" }, new[] { table.Columns[0].ColumnName, table.Columns[1].ColumnName });
             Assert.Equal("李四", table.Rows[1]["BRXM00"]);
             Assert.Equal(2, ServiceDataToNetData.CreateDataSetByOutputData(data).Tables[0].Rows.Count);
+            // a repeated column name (a join's two ids) keeps its own column
+            table = ServiceDataToNetData.CreateDataTableByOutputData(TestBackEnd.Rows(new[] { "BRID00", "BRID00", "BRXM00" }, new[] { "1", "9", "张三" }));
+            Assert.Equal("9", table.Rows[0]["BRID001"]);
+            Assert.Equal("张三", table.Rows[0]["BRXM00"]);
 
             Hashtable values = ServiceDataToNetData.setControlValueByOutputData(data);
             Assert.Equal("1", values["BRID00"]);

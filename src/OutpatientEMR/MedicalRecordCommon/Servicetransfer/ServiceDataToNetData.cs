@@ -83,9 +83,8 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Servicetransfer
         }
 
         /// <summary>
-        /// Every column is typed String. A repeated name is added once and later repeats are
-        /// skipped, so the table can have fewer columns than names. A null array gives a table with
-        /// no columns.
+        /// Every column is typed String. A repeated name gets a number (ID, ID1), so each name has
+        /// its own column. A null array gives a table with no columns.
         /// </summary>
         private static DataTable CreateDataTableByFieldNameAndFieldType(String[] enfieldNames, String[] cnFieldNames)
         {
@@ -99,13 +98,12 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Servicetransfer
                     DataColumn dc;
                     for (int i = 0; i < enfieldNames.Length; i++)
                     {
-                        if (!dataTable.Columns.Contains(enfieldNames[i]))
-                        {
-                            dc = new DataColumn();
-                            dc.ColumnName = enfieldNames[i];
-                            dc.DataType = typeof(String);
-                            dataTable.Columns.Add(dc);
-                        }
+                        dc = new DataColumn();
+                        dc.ColumnName = enfieldNames[i];
+                        for (int n = 1; dataTable.Columns.Contains(dc.ColumnName); n++)
+                            dc.ColumnName = enfieldNames[i] + n;
+                        dc.DataType = typeof(String);
+                        dataTable.Columns.Add(dc);
 
                         sBuilder.Append(enfieldNames[i] + ",");
                     }
