@@ -98,7 +98,8 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Framservice
 
             _findUrlWhenLogicConnectOver();
 
-            // Recursive calls pass the same bean so removed addresses add up.
+            // Recursive calls pass the same bean; its removal list is the one the dispatcher last
+            // returned plus the address that just failed.
             if (dispatchBean == null)
             {
                 dispatchBean = new ServerAddressDispatchExtDTO();
