@@ -242,6 +242,11 @@ namespace MedicalRecordCommon.Tests
                 string fetched = new MedicalRecordTransfer().DownLoadMedicalRecord(secret);
                 Assert.EndsWith(".odt", fetched);
                 Assert.Equal(content, File.ReadAllBytes(fetched));
+
+                // with encryption turned off, a record stored encrypted is saved encrypted again
+                TestBackEnd.SystemParameters("YS_SFKQODTJM", "N");
+                Assert.True(new MedicalRecordTransfer().SaveMedicalRecordToFtp(secret, "1001", "G001"));
+                Assert.Equal(content, File.ReadAllBytes(new MedicalRecordTransfer().DownLoadMedicalRecord(secret)));
             }
             finally
             {

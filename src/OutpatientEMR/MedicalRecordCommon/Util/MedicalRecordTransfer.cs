@@ -245,7 +245,9 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util
                 MZ_FTPClient ftp = new MZ_FTPClient();
                 ftp.ConnectTest();
 
-                if (MzblSystemUtil.GetSystemParameter("YS_SFKQODTJM", "N").Equals("Y"))
+                // A record already stored encrypted stays encrypted, since the download decrypts by
+                // the .jallalia name.
+                if (MzblSystemUtil.GetSystemParameter("YS_SFKQODTJM", "N").Equals("Y") || ftpFileName.EndsWith(".jallalia"))
                 {
                     userFlag = ftp.FtpUpload(EncryptOrDecrypt(txtFilePath, 0), ftpUrl, ftpFileName.Replace(".odt", ".jallalia"));
 
