@@ -262,6 +262,19 @@ namespace MedicalRecordCommon.Tests
                 File.WriteAllText(IniPath, "[SERVER-URL]\r\nMODE=1\r\n");
                 ConnectServerHLogic.FindServerWhenLogin_Mode1();
                 Assert.Equal(1, CallCount(b, "PT_BACK_MZBL_FWQDZFF_00001"));
+
+                // after failover, the server's own error comes out once, and the request goes nowhere else
+                File.WriteAllText(IniPath, "[SERVER-URL]\r\n1=" + down + "\r\n2=" + TestBackEnd.Url + "\r\nMODE=1\r\n");
+                ServiceGetMethodInfo.methodInfo = null;
+                TestBackEnd.Reply("CALLPATH_MODE1_REFUSED", new OutPutData { Result = 1, Describe = "已收费" });
+                Task noneLeft = Task.Run(() =>
+                {
+                    SpinWait.SpinUntil(() => CallCount(b, "CALLPATH_MODE1_REFUSED") > 0, 10000);
+                    TestBackEnd.Reply("PT_BACK_MZBL_FWQDZFF_00001", new OutPutData());
+                });
+                Assert.IsType<ServiceException>(Record.Exception(() => GetOutPutDataFromService.GetOutPutData("CALLPATH_MODE1_REFUSED", null)));
+                noneLeft.Wait();
+                Assert.Equal(1, CallCount(b, "CALLPATH_MODE1_REFUSED"));
             });
         }
 

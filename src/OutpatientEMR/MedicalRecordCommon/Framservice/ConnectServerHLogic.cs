@@ -193,7 +193,6 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Framservice
                 {
                     reslutObj = (OutPutData)ServiceGetMethodInfo.methodCaller.DoHessianMethodCall(
                             inputs, ServiceGetMethodInfo.methodInfo); //调用
-                    ServerExceptionOperateByServerType(reslutObj);
                 }
                 catch (CHessianException che)
                 {
@@ -213,6 +212,8 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Framservice
                 return OperateWhenConnectOver_Mode1(inputs, he, bean);
             }
 
+            // Outside the try: an error the server answered is not a failed address.
+            ServerExceptionOperateByServerType(reslutObj);
             return reslutObj;
         }
 
