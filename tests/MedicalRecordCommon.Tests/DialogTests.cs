@@ -251,6 +251,28 @@ namespace MedicalRecordCommon.Tests
             Assert.Equal("高血压2级", saved.Mc0000);
             Assert.Equal("GXY2J", saved.Pysm00);
             Assert.Equal(content, saved.Zsnr00);
+
+            // in department scope a department saves under its own knowledge type, not the one expanded last
+            TestBackEnd.Reply("OE_BACK_MZBL_ZSKWH000_00001", Dialogs.Out("Ys_zsklb0DTO",
+                new Ys_zsklb0DTO { Lbbh00 = "1", Lbmc00 = "病历" }, new Ys_zsklb0DTO { Lbbh00 = "2", Lbmc00 = "处方" }));
+            TestBackEnd.Reply("OE_BACK_MZBL_BLMBWH_00007", Dialogs.Out("Ys_dzblbmExtDTO", new Ys_dzblbmExtDTO { Bmid00 = 34, Bh0000 = "0101", Bmmc00 = "内科" }));
+            using (new DialogDriver<FrmSetKnowledge>(f =>
+            {
+                Dialogs.Field<RadioButton>(f, "radStudy2").PerformClick();
+                TreeView tree = Dialogs.Field<TreeView>(f, "trvKnowledge");
+                tree.Nodes[0].Nodes[0].Expand();
+                tree.Nodes[0].Nodes[1].Expand();
+                tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[0];
+                Dialogs.Field<TextBox>(f, "txtKnowledgeName").Text = "内科常用";
+                Dialogs.Field<Button>(f, "btnSave").PerformClick();
+                if (f.Visible) f.Close();
+            }))
+            using (FrmSetKnowledge form = new FrmSetKnowledge(content, "12", "34"))
+            {
+                form.ShowDialog();
+            }
+            Assert.Equal(1, ((Ys_zskfl0DTO)TestBackEnd.LastCall("OE_BACK_MZBL_ZSKWH000_00002").Params["Ys_zskfl0DTO"]).Zsklb0);
+            Assert.Equal("内科常用", ((Ys_zsk000ExtDTO)TestBackEnd.LastCall("OE_BACK_MZBL_ZSKWH000_00007").Params["Ys_zsk000ExtDTO"]).Mc0000);
         }
 
         [Fact]

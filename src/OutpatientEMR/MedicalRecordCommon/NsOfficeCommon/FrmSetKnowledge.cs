@@ -181,7 +181,10 @@ namespace Com.Obvivio.OutpatientEMR.MedicalRecordCommon.NsOfficeCommon
                     {//部门类别只拿第一个类别
                         // Only the first category returned for the department is used; an empty
                         // result throws ArgumentOutOfRangeException, which is shown and logged
-                        // below.
+                        // below. The knowledge type is taken afresh from the chosen node, since
+                        // zsklb0 holds the type of the branch expanded last.
+                        trvKnowledge.SelectedNode = showNode;
+                        GetZsklb0();
                         Ys_zskfl0DTO category = (Ys_zskfl0DTO)knowledgeHandler.GetCategoryList("", mbgs00.ToString(), userId, showNode.Tag.ToString(),zsklb0,"1")[0];
                         knowlege.Lbid00 = category.Lbid00;
                     }
