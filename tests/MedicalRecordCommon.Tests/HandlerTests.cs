@@ -491,6 +491,10 @@ namespace MedicalRecordCommon.Tests
         [Fact]
         public void EmptyRepliesGiveTheEmptyResultsPromised()
         {
+            foreach (string id in new[] { "OE_BACK_MZBL_READCARD_00017", "OE_BACK_MZBL_READCARD_00014", "OE_BACK_MZBL_READCARD_00015", "OE_BACK_MZBL_BLMBWH_00031", "OE_BACK_MZBL_ZSKWH000_00001" })
+            {
+                TestBackEnd.Reply(id, new OutPutData());
+            }
             CardreadHandler card = new CardreadHandler();
 
             Assert.Equal("", card.getCkKldH());
